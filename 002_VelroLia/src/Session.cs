@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+
+internal static class Session
+{
+	public static string FilterText      = string.Empty;
+	public static string SearchText      = string.Empty;
+	public static string SelectedText    = string.Empty;
+	public static string NoteText        = string.Empty;
+	public static int SelectedRowId      = -1;
+	public static int SelectedRowIndex   = -1;
+	public static DateTime StartDate     = DateTime.Parse(StringResolver.GetString(1663063189));
+	/// <summary>
+	/// Initializers run in order, so StartDate must stay above this line.
+	/// </summary>
+	public static DateTime CurrentDate   = StartDate;
+
+	/// <summary>
+	/// Windows Forms and WebBrowser need a single-threaded apartment.
+	/// </summary>
+	[STAThread]
+	private static void Main()
+	{
+		Application.EnableVisualStyles();
+		Application.SetCompatibleTextRenderingDefault(false);
+		Application.Run(new MainForm());
+	}
+}
