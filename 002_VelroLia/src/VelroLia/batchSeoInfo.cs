@@ -169,12 +169,13 @@ namespace VelroLia {
             // Every box is first marked as waiting, and then only the first site is started. The
             // following sites are chained through CheckThreadState.
             SiteAllWait();
+            currSiteNum = -1;
             LoadNextSiteInfo();
         }
 
         public void LoadNextSiteInfo() { 
-            // currSiteNum starts at -1, so the first call fetches index 0. When there are no
-            // sites, or the last one is done, nothing is started.
+            // currSiteNum is set to -1 by each refresh, so the first call fetches index 0. When
+            // there are no sites, or the last one is done, nothing is started.
             currSiteNum++;
             if (currSiteNum >= siteNum) {
                 return;
@@ -354,7 +355,7 @@ namespace VelroLia {
             SeoInfoBox.SetIsAizhanBR(seo_aizhanBR);
             SeoInfoBox.SetIsCnzzBR(seo_cnzzBR);
             SeoInfoBox.SetIsPR(seo_PR);
-            SeoInfoBox.SetIsAizhanBR(seo_SR);
+            SeoInfoBox.SetIsSR(seo_SR);
             SeoInfoBox.SetIsAlexa(seo_alexa);
             SeoInfoBox.SetIsAlexaChina(seo_alexaChina);
             SeoInfoBox.SetIsChinaRank(seo_chinaRank);
