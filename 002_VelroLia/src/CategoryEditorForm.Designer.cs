@@ -112,16 +112,16 @@ public sealed class CategoryEditorForm : Form {
 		System.Windows.Forms.Label nameLabel = (System.Windows.Forms.Label)this.Controls.Find(StringResolver.GetString(1663055888) + id, true)[0];
 		if (MessageBox.Show(StringResolver.GetString(1663059964) + nameLabel.Text + StringResolver.GetString(1663059857), StringResolver.GetString(1663059878), MessageBoxButtons.YesNo) == DialogResult.Yes) {
 			OleDbDataAccess dataAccess = new OleDbDataAccess();
-			dataAccess.ExecuteSql(StringResolver.GetString(1663059893) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663059036) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663058959) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663058994) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663059175) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663059082) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663059132) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663059308) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663059227) + id);
-			dataAccess.ExecuteSql(StringResolver.GetString(1663059401) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663059893) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663059036) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663058959) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663058994) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663059175) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663059082) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663059132) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663059308) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663059227) + id);
+			dataAccess.ExecuteSQL(StringResolver.GetString(1663059401) + id);
 			dataAccess.Close();
 			LoadRecords();
 		}

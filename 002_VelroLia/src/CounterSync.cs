@@ -33,7 +33,7 @@ internal sealed class CounterSync {
             tableName = StringResolver.GetString(1663049977);
             onlineType = 30;
         }
-        string response = ContextBase.av(query, tag);
+        string response = ContextBase.GetHtml(query, tag);
         if (response == StringResolver.GetString(1663049856)) {
             return new int[2];
         }
@@ -41,18 +41,18 @@ internal sealed class CounterSync {
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         int currentCount;
         if (recordType == StringResolver.GetString(1663053707)) {
-            currentCount = ContextBase.abc(ContextBase.aw(response, StringResolver.GetString(1663049897), StringResolver.GetString(1663049917), false, false));
+            currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, StringResolver.GetString(1663049897), StringResolver.GetString(1663049917), false, false));
         } else if (recordType == StringResolver.GetString(1663053750)) {
-            currentCount = ContextBase.abc(ContextBase.ay(response, StringResolver.GetString(1663052429)));
+            currentCount = ContextBase.ToInt(ContextBase.RegExpStr(response, StringResolver.GetString(1663052429)));
         } else if (recordType == StringResolver.GetString(1663050724)) {
-            currentCount = ContextBase.abc(ContextBase.ay(ContextBase.ay(response, StringResolver.GetString(1663052459)), StringResolver.GetString(1663052429)));
+            currentCount = ContextBase.ToInt(ContextBase.RegExpStr(ContextBase.RegExpStr(response, StringResolver.GetString(1663052459)), StringResolver.GetString(1663052429)));
         } else if (recordType == StringResolver.GetString(1663050738)) {
-            currentCount = ContextBase.abc(ContextBase.aw(response, StringResolver.GetString(1663050053), StringResolver.GetString(1663050110), false, false));
+            currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, StringResolver.GetString(1663050053), StringResolver.GetString(1663050110), false, false));
         } else {
-            currentCount = ContextBase.abc(response);
+            currentCount = ContextBase.ToInt(response);
         }
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.abo(StringResolver.GetString(1663049984) + onlineType + StringResolver.GetString(1663050180) + onlineId + StringResolver.GetString(1663050204));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663049984) + onlineType + StringResolver.GetString(1663050180) + onlineId + StringResolver.GetString(1663050204));
         int storedCount;
         DateTime storedDate;
         if (lastRow == null) {
@@ -65,13 +65,13 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.abq(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.abq(StringResolver.GetString(1663051373) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663051373) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else if (now == storedDate) {
-            difference = Convert.ToInt32(data.abo(StringResolver.GetString(1663051467) + tableName + StringResolver.GetString(1663051482) + onlineId)[0].ToString());
+            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + tableName + StringResolver.GetString(1663051482) + onlineId)[0].ToString());
         } else {
             difference = 0;
-            data.abq(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
         }
         return new int[] { currentCount, difference };
     }
@@ -89,7 +89,7 @@ internal sealed class CounterSync {
             endTag = StringResolver.GetString(1663051612);
             onlineType = 10;
         }
-        string response = ContextBase.av(query, tag);
+        string response = ContextBase.GetHtml(query, tag);
         if (response == StringResolver.GetString(1663049856)) {
             return new string[] { StringResolver.GetString(1663053795), StringResolver.GetString(1663050956), StringResolver.GetString(1663050964) };
         }
@@ -98,17 +98,17 @@ internal sealed class CounterSync {
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         string currentValue;
         if (recordType == StringResolver.GetString(1663053726)) {
-            currentValue = ContextBase.aw(response, startTag, endTag, false, false).Replace(StringResolver.GetString(1663051630), string.Empty).Trim();
-            if (!ContextBase.ax(currentValue)) {
+            currentValue = ContextBase.GetSignStr(response, startTag, endTag, false, false).Replace(StringResolver.GetString(1663051630), string.Empty).Trim();
+            if (!ContextBase.IsDate(currentValue)) {
                 currentValue = StringResolver.GetString(1663051633);
             } else {
-                dayDifference = ContextBase.aay(currentValue, now.ToString());
+                dayDifference = ContextBase.DateDiff(currentValue, now.ToString());
             }
         } else {
             currentValue = string.Empty;
         }
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.abo(StringResolver.GetString(1663051520) + onlineType + StringResolver.GetString(1663051726) + onlineId + StringResolver.GetString(1663051750));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663051520) + onlineType + StringResolver.GetString(1663051726) + onlineId + StringResolver.GetString(1663051750));
         string storedValue;
         DateTime storedDate;
         if (lastRow == null) {
@@ -120,14 +120,14 @@ internal sealed class CounterSync {
         }
         int difference;
         if (currentValue != storedValue) {
-            difference = ContextBase.aay(currentValue, storedValue);
-            data.abq(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051676) + data.abr(currentValue) + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.abq(StringResolver.GetString(1663051696) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050761) + data.abr(currentValue) + StringResolver.GetString(1663050768) + difference + StringResolver.GetString(1663052120));
+            difference = ContextBase.DateDiff(currentValue, storedValue);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051676) + data.StringStr(currentValue) + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663051696) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050761) + data.StringStr(currentValue) + StringResolver.GetString(1663050768) + difference + StringResolver.GetString(1663052120));
         } else if (now == storedDate) {
-            difference = Convert.ToInt32(data.abo(StringResolver.GetString(1663051467) + recordType + StringResolver.GetString(1663050791) + onlineId)[0].ToString());
+            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + recordType + StringResolver.GetString(1663050791) + onlineId)[0].ToString());
         } else {
             difference = 0;
-            data.abq(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + onlineId);
         }
         return new string[] { currentValue, difference.ToString(), dayDifference.ToString() };
     }
@@ -148,13 +148,13 @@ internal sealed class CounterSync {
             endTag = StringResolver.GetString(1663050942);
             onlineType = 40;
         }
-        string response = ContextBase.av(query, tag);
+        string response = ContextBase.GetHtml(query, tag);
         if (response == StringResolver.GetString(1663049856)) {
             return new int[] { -3, 0 };
         }
         string countText;
         if (recordType == StringResolver.GetString(1663052997)) {
-            countText = ContextBase.ay(ContextBase.aw(response, startTag, endTag, false, false).Trim(), StringResolver.GetString(1663052429));
+            countText = ContextBase.RegExpStr(ContextBase.GetSignStr(response, startTag, endTag, false, false).Trim(), StringResolver.GetString(1663052429));
             if (countText == string.Empty) {
                 currentCount = -1;
             } else {
@@ -164,7 +164,7 @@ internal sealed class CounterSync {
             countText = string.Empty;
         }
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.abo(StringResolver.GetString(1663051074) + onlineType + StringResolver.GetString(1663051011) + onlineId + StringResolver.GetString(1663051035));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663051074) + onlineType + StringResolver.GetString(1663051011) + onlineId + StringResolver.GetString(1663051035));
         if (lastRow == null) {
             storedCount = -1;
         } else {
@@ -173,11 +173,11 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.abq(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051203) + countText + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663051222) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.abq(StringResolver.GetString(1663051237) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051203) + countText + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663051222) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663051237) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else {
             difference = 0;
-            data.abq(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051222) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051222) + difference + StringResolver.GetString(1663051345) + onlineId);
         }
         return new int[] { currentCount, difference };
     }
@@ -207,7 +207,7 @@ internal sealed class CounterSync {
             endTag = StringResolver.GetString(1663051612);
             onlineType = 11;
         }
-        string response = ContextBase.av(query, tag);
+        string response = ContextBase.GetHtml(query, tag);
         if (response == StringResolver.GetString(1663049856)) {
             return new int[] { -3, 0 };
         }
@@ -216,9 +216,9 @@ internal sealed class CounterSync {
         }
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString());
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
-        int currentCount = ContextBase.abc(ContextBase.ay(ContextBase.aw(ContextBase.abd(response), startTag, endTag, false, false).Replace(StringResolver.GetString(1663050458), string.Empty), StringResolver.GetString(1663052459)));
+        int currentCount = ContextBase.ToInt(ContextBase.RegExpStr(ContextBase.GetSignStr(ContextBase.FilterSpecSign(response), startTag, endTag, false, false).Replace(StringResolver.GetString(1663050458), string.Empty), StringResolver.GetString(1663052459)));
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.abo(StringResolver.GetString(1663056731) + onlineType + StringResolver.GetString(1663056669) + onlineId + StringResolver.GetString(1663056693));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663056731) + onlineType + StringResolver.GetString(1663056669) + onlineId + StringResolver.GetString(1663056693));
         int storedCount;
         DateTime storedDate;
         if (lastRow == null) {
@@ -231,13 +231,13 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.abq(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663056879) + currentCount + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.abq(StringResolver.GetString(1663056771) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663056879) + currentCount + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663056771) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else if (now == storedDate) {
-            difference = Convert.ToInt32(data.abo(StringResolver.GetString(1663051467) + onlineType + StringResolver.GetString(1663055953) + onlineId)[0].ToString());
+            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + onlineType + StringResolver.GetString(1663055953) + onlineId)[0].ToString());
         } else {
             difference = 0;
-            data.abq(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + onlineId);
         }
         if (storedCount == 0 && currentCount > 0) {
             difference = -1;
@@ -348,14 +348,14 @@ internal sealed class CounterSync {
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         string response;
         if (recordType == StringResolver.GetString(1663053707)) {
-            response = ContextBase.aw(query, StringResolver.GetString(1663052355));
+            response = ContextBase.GetHtml2(query, StringResolver.GetString(1663052355));
         } else if (recordType == StringResolver.GetString(1663053750)) {
-            response = ContextBase.aw(query, tag);
+            response = ContextBase.GetHtml2(query, tag);
             if (response.IndexOf(StringResolver.GetString(1663057576)) != -1) {
                 return new int[] { -9, 0 };
             }
         } else {
-            response = ContextBase.av(query, tag);
+            response = ContextBase.GetHtml(query, tag);
         }
         if (response == StringResolver.GetString(1663049856)) {
             return new int[] { -3, 0 };
@@ -363,9 +363,9 @@ internal sealed class CounterSync {
         if (response.IndexOf(recordId) == -1) {
             return new int[] { -3, 0 };
         }
-        int currentCount = ContextBase.abc(ContextBase.aw(response, startTag, endTag, false, false).Replace(StringResolver.GetString(1663050458), string.Empty).Replace(StringResolver.GetString(1663057739), string.Empty).Trim());
+        int currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, startTag, endTag, false, false).Replace(StringResolver.GetString(1663050458), string.Empty).Replace(StringResolver.GetString(1663057739), string.Empty).Trim());
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.abo(StringResolver.GetString(1663057746) + onlineType + StringResolver.GetString(1663057682) + mode + StringResolver.GetString(1663057709) + onlineId + StringResolver.GetString(1663057860));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663057746) + onlineType + StringResolver.GetString(1663057682) + mode + StringResolver.GetString(1663057709) + onlineId + StringResolver.GetString(1663057860));
         int storedCount;
         DateTime storedDate;
         if (lastRow == null) {
@@ -381,13 +381,13 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.abq(StringResolver.GetString(1663050151) + recordType + tablePart + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + recordType + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.abq(StringResolver.GetString(1663057802) + onlineType + StringResolver.GetString(1663050458) + mode + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + tablePart + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + recordType + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663057802) + onlineType + StringResolver.GetString(1663050458) + mode + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else if (now == storedDate) {
-            difference = Convert.ToInt32(data.abo(StringResolver.GetString(1663051467) + recordType + tablePart + StringResolver.GetString(1663051482) + onlineId)[0].ToString());
+            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + recordType + tablePart + StringResolver.GetString(1663051482) + onlineId)[0].ToString());
         } else {
             difference = 0;
-            data.abq(StringResolver.GetString(1663050151) + recordType + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
         }
         return new int[] { currentCount, difference };
     }
@@ -399,7 +399,7 @@ internal sealed class CounterSync {
         string query = StringResolver.GetString(1663056108) + recordId + StringResolver.GetString(1663051426);
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString());
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
-        string response = ContextBase.av(query, tag);
+        string response = ContextBase.GetHtml(query, tag);
         if (response == StringResolver.GetString(1663049856) || response.IndexOf(recordId) == -1) {
             return new string[] {
                 StringResolver.GetString(1663054364),
@@ -413,7 +413,7 @@ internal sealed class CounterSync {
         }
         int dayDifference = -1;
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.abo(StringResolver.GetString(1663057003) + onlineId + StringResolver.GetString(1663057089) + data.abr(recordId) + StringResolver.GetString(1663057115));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663057003) + onlineId + StringResolver.GetString(1663057089) + data.StringStr(recordId) + StringResolver.GetString(1663057115));
         DateTime storedDate;
         int storedCount;
         int storedPosition;
@@ -429,7 +429,7 @@ internal sealed class CounterSync {
             storedPosition = Convert.ToInt32(lastRow[StringResolver.GetString(1663057045)].ToString());
             storedValue = lastRow[StringResolver.GetString(1663057063)].ToString();
         }
-        int currentCount = ContextBase.abc(ContextBase.aw(response, startTag, endTag, false, false).Replace(StringResolver.GetString(1663050458), string.Empty).Replace(StringResolver.GetString(1663057739), string.Empty).Trim());
+        int currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, startTag, endTag, false, false).Replace(StringResolver.GetString(1663050458), string.Empty).Replace(StringResolver.GetString(1663057739), string.Empty).Trim());
         int countChange;
         if (currentCount != storedCount) {
             countChange = currentCount - storedCount;
@@ -445,7 +445,7 @@ internal sealed class CounterSync {
         if (listStart != -1) {
             int listEnd = cleaned.IndexOf(StringResolver.GetString(1663057156));
             string list = cleaned.Substring(listStart, listEnd - listStart);
-            string[] items = ContextBase.aaz(list, StringResolver.GetString(1663057169));
+            string[] items = ContextBase.SplitString(list, StringResolver.GetString(1663057169));
             for (int i = 0; i < items.Length; i++) {
                 if (items[i].IndexOf(StringResolver.GetString(1663057194) + recordId + StringResolver.GetString(1663057345)) > -1) {
                     position = i + 1;
@@ -461,28 +461,28 @@ internal sealed class CounterSync {
         }
         startTag = StringResolver.GetString(1663057194) + recordId + StringResolver.GetString(1663057345);
         endTag = StringResolver.GetString(1663051612);
-        string currentValue = ContextBase.aw(cleaned, startTag, endTag, false, false).Trim();
-        if (!ContextBase.ax(currentValue)) {
+        string currentValue = ContextBase.GetSignStr(cleaned, startTag, endTag, false, false).Trim();
+        if (!ContextBase.IsDate(currentValue)) {
             currentValue = StringResolver.GetString(1663057352);
         } else {
-            dayDifference = ContextBase.aay(currentValue, now.ToString());
+            dayDifference = ContextBase.DateDiff(currentValue, now.ToString());
         }
         int valueDifference;
         if (currentValue != storedValue) {
-            valueDifference = ContextBase.aay(currentValue, storedValue);
+            valueDifference = ContextBase.DateDiff(currentValue, storedValue);
         } else if (now == storedDate) {
-            valueDifference = ContextBase.abc(data.abo(StringResolver.GetString(1663057375) + onlineId + StringResolver.GetString(1663057089) + data.abr(recordId) + StringResolver.GetString(1663057115))[0].ToString());
+            valueDifference = ContextBase.ToInt(data.GetDataRow(StringResolver.GetString(1663057375) + onlineId + StringResolver.GetString(1663057089) + data.StringStr(recordId) + StringResolver.GetString(1663057115))[0].ToString());
         } else {
             valueDifference = 0;
         }
         if (storedCount != currentCount || storedPosition != position || storedValue != currentValue) {
-            data.abq(StringResolver.GetString(1663057297) + today + StringResolver.GetString(1663051460) + onlineId
-                + StringResolver.GetString(1663050458) + data.abr(recordId)
+            data.ExecuteSQL(StringResolver.GetString(1663057297) + today + StringResolver.GetString(1663051460) + onlineId
+                + StringResolver.GetString(1663050458) + data.StringStr(recordId)
                 + StringResolver.GetString(1663050458) + currentCount
                 + StringResolver.GetString(1663050458) + countChange
                 + StringResolver.GetString(1663050458) + position
                 + StringResolver.GetString(1663050458) + positionChange
-                + StringResolver.GetString(1663050458) + data.abr(currentValue)
+                + StringResolver.GetString(1663050458) + data.StringStr(currentValue)
                 + StringResolver.GetString(1663050458) + valueDifference
                 + StringResolver.GetString(1663052120));
         }
@@ -516,7 +516,7 @@ internal sealed class CounterSync {
                     if (inner.ToLower().IndexOf(StringResolver.GetString(1663054497)) != -1) {
                         inner = StringResolver.GetString(1663054518);
                     } else {
-                        inner = ContextBase.ay(inner, StringResolver.GetString(1663052459));
+                        inner = ContextBase.RegExpStr(inner, StringResolver.GetString(1663052459));
                     }
                     if (count > 1) {
                         result += StringResolver.GetString(1663054659);
@@ -572,14 +572,14 @@ internal sealed class CounterSync {
                     if (inner.ToLower().IndexOf(StringResolver.GetString(1663054497)) != -1) {
                         value = StringResolver.GetString(1663054518);
                     } else {
-                        value = ContextBase.ay(inner, StringResolver.GetString(1663052459));
+                        value = ContextBase.RegExpStr(inner, StringResolver.GetString(1663052459));
                     }
                 }
             }
         }
         int storedCount = 0;
         try {
-            storedCount = Convert.ToInt32(data.abo(StringResolver.GetString(1663054693) + onlineId + StringResolver.GetString(1663057089) + data.abr(excludedKey) + StringResolver.GetString(1663057115))[0].ToString());
+            storedCount = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663054693) + onlineId + StringResolver.GetString(1663057089) + data.StringStr(excludedKey) + StringResolver.GetString(1663057115))[0].ToString());
         } catch {
         }
         int difference = count - storedCount;
@@ -588,7 +588,7 @@ internal sealed class CounterSync {
         } else if (matchedText.ToLower().Replace(StringResolver.GetString(1663054642), string.Empty).Replace(StringResolver.GetString(1663050527), string.Empty).IndexOf(StringResolver.GetString(1663054650)) != -1) {
             status = StringResolver.GetString(1663054807);
         } else {
-            string details = ContextBase.av(StringResolver.GetString(1663054495) + excludedKey + StringResolver.GetString(1663054824)).Replace(StringResolver.GetString(1663050495), string.Empty).ToLower();
+            string details = ContextBase.AutoGetHtml(StringResolver.GetString(1663054495) + excludedKey + StringResolver.GetString(1663054824)).Replace(StringResolver.GetString(1663050495), string.Empty).ToLower();
             if (details.IndexOf(StringResolver.GetString(1663054726)) != -1) {
                 bool hasFirstMarker = false;
                 bool hasSecondMarker = false;
@@ -631,9 +631,9 @@ internal sealed class CounterSync {
             }
         }
         if (difference != 0) {
-            data.abq(StringResolver.GetString(1663054066) + today + StringResolver.GetString(1663051460) + data.abr(value)
-                + StringResolver.GetString(1663050458) + data.abr(excludedKey)
-                + StringResolver.GetString(1663050458) + data.abr(groupKey)
+            data.ExecuteSQL(StringResolver.GetString(1663054066) + today + StringResolver.GetString(1663051460) + data.StringStr(value)
+                + StringResolver.GetString(1663050458) + data.StringStr(excludedKey)
+                + StringResolver.GetString(1663050458) + data.StringStr(groupKey)
                 + StringResolver.GetString(1663050458) + onlineId
                 + StringResolver.GetString(1663050458) + count
                 + StringResolver.GetString(1663050458) + difference
@@ -659,7 +659,7 @@ internal sealed class CounterSync {
             tag = StringResolver.GetString(1663052406);
             onlineType = 20;
         }
-        string response = ContextBase.av(query, tag);
+        string response = ContextBase.GetHtml(query, tag);
         if (response == StringResolver.GetString(1663049856)) {
             return new int[2];
         }
@@ -667,16 +667,16 @@ internal sealed class CounterSync {
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         int currentCount;
         if (recordType == StringResolver.GetString(1663053707)) {
-            currentCount = ContextBase.abc(ContextBase.aw(response, StringResolver.GetString(1663049897), StringResolver.GetString(1663049917), false, false));
+            currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, StringResolver.GetString(1663049897), StringResolver.GetString(1663049917), false, false));
         } else if (recordType == StringResolver.GetString(1663050724)) {
-            currentCount = ContextBase.abc(ContextBase.ay(ContextBase.ay(response, StringResolver.GetString(1663052459)), StringResolver.GetString(1663052429)));
+            currentCount = ContextBase.ToInt(ContextBase.RegExpStr(ContextBase.RegExpStr(response, StringResolver.GetString(1663052459)), StringResolver.GetString(1663052429)));
         } else if (recordType == StringResolver.GetString(1663050738)) {
-            currentCount = ContextBase.abc(ContextBase.aw(response, StringResolver.GetString(1663050053), StringResolver.GetString(1663050110), false, false));
+            currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, StringResolver.GetString(1663050053), StringResolver.GetString(1663050110), false, false));
         } else {
-            currentCount = ContextBase.abc(response);
+            currentCount = ContextBase.ToInt(response);
         }
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.abo(StringResolver.GetString(1663054169) + onlineType + StringResolver.GetString(1663054126) + onlineId + StringResolver.GetString(1663054278) + data.abr(recordId) + StringResolver.GetString(1663054288));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663054169) + onlineType + StringResolver.GetString(1663054126) + onlineId + StringResolver.GetString(1663054278) + data.StringStr(recordId) + StringResolver.GetString(1663054288));
         DateTime storedDate;
         int storedCount;
         int storedDifference;
@@ -692,12 +692,12 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.abq(StringResolver.GetString(1663054233) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + data.abr(recordId) + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663054233) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + data.StringStr(recordId) + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else if (now.ToString(StringResolver.GetString(1663055483)) == storedDate.ToString(StringResolver.GetString(1663055483))) {
             difference = storedDifference;
         } else {
             difference = 0;
-            data.abq(StringResolver.GetString(1663054233) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + data.abr(recordId) + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663055370));
+            data.ExecuteSQL(StringResolver.GetString(1663054233) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + data.StringStr(recordId) + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663055370));
         }
         return new int[] { currentCount, difference };
     }

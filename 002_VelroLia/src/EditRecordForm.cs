@@ -11,10 +11,10 @@ public sealed class EditRecordForm : Form
 		this.InitializeComponent();
 		this.recordId = 0;
 		OleDbDataAccess dataAccess = new OleDbDataAccess();
-		DataRow dataRow = dataAccess.abo(StringResolver.GetString(1663085163));
+		DataRow dataRow = dataAccess.GetDataRow(StringResolver.GetString(1663085163));
 		if (dataRow != null)
 		{
-			this.orderTextBox.Text = (ContextBase.abc(dataRow[StringResolver.GetString(1663085095)].ToString()) + 10).ToString();
+			this.orderTextBox.Text = (ContextBase.ToInt(dataRow[StringResolver.GetString(1663085095)].ToString()) + 10).ToString();
 			return;
 		}
 		this.orderTextBox.Text = StringResolver.GetString(1663085097);
@@ -26,7 +26,7 @@ public sealed class EditRecordForm : Form
 		this.recordId = id;
 		this.Text = StringResolver.GetString(1663068938);
 		OleDbDataAccess dataAccess = new OleDbDataAccess();
-		DataRow dataRow = dataAccess.abo(StringResolver.GetString(1663085104) + this.recordId);
+		DataRow dataRow = dataAccess.GetDataRow(StringResolver.GetString(1663085104) + this.recordId);
 		if (dataRow != null)
 		{
 			this.nameTextBox.Text = dataRow[StringResolver.GetString(1663055102)].ToString();
@@ -86,14 +86,14 @@ public sealed class EditRecordForm : Form
 		OleDbDataAccess dataAccess = new OleDbDataAccess();
 		// Text that cannot be parsed becomes -1, which is then replaced by a value read from the
 		// database plus 10, the same step the new-record constructor uses.
-		int order = ContextBase.av(this.orderTextBox.Text, -1);
+		int order = ContextBase.ToInt(this.orderTextBox.Text, -1);
 
 		if (order == -1) {
-		    order = ContextBase.abc(dataAccess.abo(StringResolver.GetString(1663064918))[0].ToString()) + 10;
+		    order = ContextBase.ToInt(dataAccess.GetDataRow(StringResolver.GetString(1663064918))[0].ToString()) + 10;
 		}
 
 		if(this.recordId > 0) {
-			DataRow dataRow = dataAccess.abo(StringResolver.GetString(1663085229) + this.recordId);
+			DataRow dataRow = dataAccess.GetDataRow(StringResolver.GetString(1663085229) + this.recordId);
 			if (dataRow == null) {
 				MessageBox.Show(StringResolver.GetString(1663085402));
 				return;
@@ -106,15 +106,15 @@ public sealed class EditRecordForm : Form
 				// These four deletes run before the update and are not rolled back if the update
 				// then fails, so the collected data can be gone while the record keeps its old
 				// address.
-				dataAccess.abq(StringResolver.GetString(1663059036) + this.recordId);
-				dataAccess.abq(StringResolver.GetString(1663058959) + this.recordId);
-				dataAccess.abq(StringResolver.GetString(1663058994) + this.recordId);
-				dataAccess.abq(StringResolver.GetString(1663059175) + this.recordId);
+				dataAccess.ExecuteSQL(StringResolver.GetString(1663059036) + this.recordId);
+				dataAccess.ExecuteSQL(StringResolver.GetString(1663058959) + this.recordId);
+				dataAccess.ExecuteSQL(StringResolver.GetString(1663058994) + this.recordId);
+				dataAccess.ExecuteSQL(StringResolver.GetString(1663059175) + this.recordId);
 			}
 
 			// Exactly one affected row counts as success; zero or several rows are reported as
 			// failure and the dialog stays open.
-			if (dataAccess.abq(StringResolver.GetString(1663085533) + dataAccess.abr(name) + StringResolver.GetString(1663085561) + dataAccess.abr(url) + StringResolver.GetString(1663085463) + order + StringResolver.GetString(1663051345) + this.recordId) == 1)
+			if (dataAccess.ExecuteSQL(StringResolver.GetString(1663085533) + dataAccess.StringStr(name) + StringResolver.GetString(1663085561) + dataAccess.StringStr(url) + StringResolver.GetString(1663085463) + order + StringResolver.GetString(1663051345) + this.recordId) == 1)
 			{
 				MessageBox.Show(StringResolver.GetString(1663085479));
 				this.saved = true;
@@ -130,14 +130,14 @@ public sealed class EditRecordForm : Form
 		{
 			// Only new records are checked for a duplicate address; an edit can set an address
 			// another record already uses.
-			DataRow dataRow2 = dataAccess.abo(StringResolver.GetString(1663064605) + dataAccess.abr(url));
+			DataRow dataRow2 = dataAccess.GetDataRow(StringResolver.GetString(1663064605) + dataAccess.StringStr(url));
 			if (dataRow2 != null)
 			{
 				MessageBox.Show(StringResolver.GetString(1663064776) + dataRow2[StringResolver.GetString(1663055102)] + StringResolver.GetString(1663084613));
 				return;
 			}
 
-			if (dataAccess.abq(StringResolver.GetString(1663064726) + dataAccess.abr(name) + StringResolver.GetString(1663050458) + dataAccess.abr(url) + StringResolver.GetString(1663050458) + order + StringResolver.GetString(1663052120)) == 1)
+			if (dataAccess.ExecuteSQL(StringResolver.GetString(1663064726) + dataAccess.StringStr(name) + StringResolver.GetString(1663050458) + dataAccess.StringStr(url) + StringResolver.GetString(1663050458) + order + StringResolver.GetString(1663052120)) == 1)
 			{
 				MessageBox.Show(StringResolver.GetString(1663084626));
 				this.saved = true;
@@ -151,7 +151,7 @@ public sealed class EditRecordForm : Form
 			}
 		}
 
-		dataAccess.br();
+		dataAccess.Close();
 
 	}
 

@@ -113,7 +113,7 @@ public sealed class LoginForm : Form
             Session._Role = 0;
             Session._Username = _txtUsername.Text;
             _cDB = new OleDbDataAccess();
-            _cDB.ExecUpdateQuery(StringResolver.GetString(1663045634) + _cDB.SQLFilter(_txtUsername.Text));
+            _cDB.ExecuteSQL(StringResolver.GetString(1663045634) + _cDB.StringStr(_txtUsername.Text));
             _cDB.Dispose();
 
             this.DialogResult = DialogResult.OK;
@@ -161,21 +161,21 @@ public sealed class LoginForm : Form
                 if (_chkRemberPassword.Checked)
                 {
                     _strRemoteSiteMessage = StringResolver.GetString(1663045963) +
-                        _cDB.SQLFilter(Session._SchoolName) +
+                        _cDB.StringStr(Session._SchoolName) +
                         StringResolver.GetString(1663045976) +
-                        _cDB.SQLFilter(Session._CountryName) +
+                        _cDB.StringStr(Session._CountryName) +
                         StringResolver.GetString(1663046005);
                 }
                 else
                 {
                     _strRemoteSiteMessage = StringResolver.GetString(1663045963) +
-                        _cDB.SQLFilter(StringResolver.GetString(1663050495)) +
+                        _cDB.StringStr(StringResolver.GetString(1663050495)) +
                         StringResolver.GetString(1663045976) +
-                        _cDB.SQLFilter(StringResolver.GetString(1663050495)) +
+                        _cDB.StringStr(StringResolver.GetString(1663050495)) +
                         StringResolver.GetString(1663045888);
                 }
 
-                _cDB.ExecUpdateQuery(StringResolver.GetString(1663045634) + _cDB.SQLFilter(Session._Username) + _strRemoteSiteMessage);
+                _cDB.ExecuteSQL(StringResolver.GetString(1663045634) + _cDB.StringStr(Session._Username) + _strRemoteSiteMessage);
 
                 _cDB.Dispose();
 

@@ -444,9 +444,9 @@ public sealed class MainForm : Form {
         this.panel_Site.BackColor = Color.Transparent;
         this.panel_Site.Location = new Point(7, 29);
         this.panel_Site.Name = StringResolver.GetString(1663068777);
-        this.panel_Site.SetTitle(string.Empty);
-        this.panel_Site.SetRecordId(-1);
-        this.panel_Site.SetSubtitle(string.Empty);
+        this.panel_Site.SetName(string.Empty);
+        this.panel_Site.SetId(-1);
+        this.panel_Site.SetTag(string.Empty);
         this.panel_Site.Size = new Size(580, 290);
         this.panel_Site.TabIndex = 52;
         this.panel_Site.TabIndexChanged += new EventHandler(this.Panel_TabIndexChanged);
@@ -481,7 +481,7 @@ public sealed class MainForm : Form {
         this.board_Links.Size = new Size(608, 282);
         this.board_Links.TabIndex = 0;
         this.pic_Update.Cursor = Cursors.Hand;
-        this.pic_Update.Image = (Image)ImageResources.GetUpdateImage();
+        this.pic_Update.Image = (Image)VelroLia.Properties.Resources.newVer;
         this.pic_Update.Location = new Point(916, 386);
         this.pic_Update.Name = StringResolver.GetString(1663068729);
         this.pic_Update.Size = new Size(71, 28);
@@ -806,7 +806,7 @@ public sealed class MainForm : Form {
         {
             foreach (int statement in statements)
             {
-                db.ExecuteNonQuery(StringResolver.GetString(statement));
+                db.ExecuteSQL(StringResolver.GetString(statement));
             }
         }
         catch
@@ -856,7 +856,7 @@ public sealed class MainForm : Form {
             // target file, and then one setup statement runs on the fresh copy.
             File.Copy(Application.StartupPath + StringResolver.GetString(1663059655), Application.StartupPath + StringResolver.GetString(1663070011), true);
             OleDbDataAccess db = new OleDbDataAccess();
-            db.ExecuteNonQuery(StringResolver.GetString(1663059669));
+            db.ExecuteSQL(StringResolver.GetString(1663059669));
         }
     }
 
@@ -873,19 +873,19 @@ public sealed class MainForm : Form {
     /// again whenever the settings are reloaded.
     /// </summary>
     private void ApplySiteOptions(PlayerStatsPanel panel) {
-        panel.SetOption1(this._siteOption1);
-        panel.SetOption2(this._siteOption2);
-        panel.SetOption3(this._siteOption3);
-        panel.SetOption4(this._siteOption4);
-        panel.SetOption5(this._siteOption5);
-        panel.SetOption6(this._siteOption6);
-        panel.SetOption7(this._siteOption7);
-        panel.SetOption8(this._siteOption8);
-        panel.SetOption9(this._siteOption9);
-        panel.SetOption10(this._siteOption10);
-        panel.SetOption11(this._siteOption11);
-        panel.SetOption12(this._siteOption12);
-        panel.SetOption13(this._siteOption13);
+        panel.SetDetailsEnabled(this._siteOption1);
+        panel.SetPrimaryImageEnabled(this._siteOption2);
+        panel.SetSecondaryImageEnabled(this._siteOption3);
+        panel.SetTertiaryImageEnabled(this._siteOption4);
+        panel.SetQuaternaryImageEnabled(this._siteOption5);
+        panel.SetTopTextEnabled(this._siteOption6);
+        panel.SetMiddleTextEnabled(this._siteOption7);
+        panel.SetBottomTextEnabled(this._siteOption8);
+        panel.SetLeftGroupEnabled(this._siteOption9);
+        panel.SetMidGroupEnabled(this._siteOption10);
+        panel.SetSummaryGroupEnabled(this._siteOption11);
+        panel.SetSecondGroupEnabled(this._siteOption12);
+        panel.SetThirdGroupEnabled(this._siteOption13);
     }
 
     /// <summary>
@@ -1007,7 +1007,7 @@ public sealed class MainForm : Form {
             OleDbDataAccess db = new OleDbDataAccess();
             foreach (int statement in DeleteProjectStatements)
             {
-                db.ExecuteNonQuery(StringResolver.GetString(statement) + this.curProjectID);
+                db.ExecuteSQL(StringResolver.GetString(statement) + this.curProjectID);
             }
             db.Dispose();
             this.curProjectID = 0;
@@ -1026,7 +1026,7 @@ public sealed class MainForm : Form {
     }
 
     private void menu_TestRunner_Click(object sender, EventArgs e) {
-        TestRunnerForm form = new TestRunnerForm();
+        VelroLia.batchSeoInfo form = new VelroLia.batchSeoInfo();
         form.Show();
     }
 
@@ -1074,7 +1074,7 @@ public sealed class MainForm : Form {
         // value. The duplicate check below relies on this normalised form.
         keyword = keyword.Replace(StringResolver.GetString(1663054495), string.Empty).Replace(StringResolver.GetString(1663049969), string.Empty).ToLower();
         OleDbDataAccess db = new OleDbDataAccess();
-        DataRow existing = db.GetDataRow(StringResolver.GetString(1663064605) + db.EscapeSql(keyword));
+        DataRow existing = db.GetDataRow(StringResolver.GetString(1663064605) + db.StringStr(keyword));
         // A project with this value already exists. The user is shown the existing one's name, and
         // nothing is inserted.
         if (existing != null)
@@ -1084,7 +1084,7 @@ public sealed class MainForm : Form {
         }
         // The new project's sort value is the current maximum plus 10. For example, a maximum of
         // 40 gives 50, which leaves gaps for reordering.
-        int result = db.ExecuteNonQuery(string.Concat(new object[] { StringResolver.GetString(1663064726), db.EscapeSql(keyword), StringResolver.GetString(1663050458), db.EscapeSql(keyword), StringResolver.GetString(1663050458), ContextBase.ToInt(db.GetDataRow(StringResolver.GetString(1663064918))[0].ToString()) + 10, StringResolver.GetString(1663052120) }));
+        int result = db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663064726), db.StringStr(keyword), StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663050458), ContextBase.ToInt(db.GetDataRow(StringResolver.GetString(1663064918))[0].ToString()) + 10, StringResolver.GetString(1663052120) }));
         // Exactly one affected row means the insert succeeded. The id is then read back with a
         // separate query.
         if (result == 1)
@@ -1137,9 +1137,9 @@ public sealed class MainForm : Form {
             string today = DateTime.Now.Date.ToString();
             // The remote check runs only when at least one day has passed since the date stored
             // from the last check.
-            if (ContextBase.DaysBetween(today, row[StringResolver.GetString(1663065025)].ToString()) >= 1)
+            if (ContextBase.DateDiff(row[StringResolver.GetString(1663065025)].ToString(), today) >= 1)
             {
-                string response = ContextBase.HttpGet(StringResolver.GetString(1663065051), StringResolver.GetString(1663064963));
+                string response = ContextBase.GetHtml(StringResolver.GetString(1663065051), StringResolver.GetString(1663064963));
                 if (response.IndexOf(StringResolver.GetString(1663064982)) != -1)
                 {
                     // The response is split on a separator. Element 1 is the text shown in
@@ -1153,7 +1153,7 @@ public sealed class MainForm : Form {
                     {
                         // Records the remote text, the remote version and today's date, so that
                         // the next day's start-up knows a check has been done.
-                        db.ExecuteNonQuery(string.Concat(new string[] { StringResolver.GetString(1663065011), db.EscapeSql(parts[1]), StringResolver.GetString(1663064153), db.EscapeSql(parts[2]), StringResolver.GetString(1663064191), today, StringResolver.GetString(1663050519) }));
+                        db.ExecuteSQL(string.Concat(new string[] { StringResolver.GetString(1663065011), db.StringStr(parts[1]), StringResolver.GetString(1663064153), db.StringStr(parts[2]), StringResolver.GetString(1663064191), today, StringResolver.GetString(1663050519) }));
                         this.lb_Protocol.Text = parts[1].ToString();
                         // The picture is shown only when the remote version is newer than this
                         // build's stamp as well as newer than the stored one.
@@ -1268,10 +1268,10 @@ public sealed class MainForm : Form {
         panel.Name = StringResolver.GetString(1663055216) + projectId;
         panel.Size = new Size(580, 290);
         panel.TabIndex = 52;
-        panel.SetRecordId(projectId);
-        panel.SetTitle(title);
-        panel.SetSubtitle(subtitle);
-        panel.UpdateTitleLabel(showTitle);
+        panel.SetId(projectId);
+        panel.SetName(title);
+        panel.SetTag(subtitle);
+        panel.ShowTitle(showTitle);
         this.ApplySiteOptions(panel);
         panel.TabIndexChanged += new EventHandler(this.Panel_TabIndexChanged);
     }
@@ -1791,7 +1791,7 @@ public sealed class MainForm : Form {
                 break;
 
             case 5:
-                this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663065128), type, StringResolver.GetString(1663065315), db.EscapeSql(itemName), StringResolver.GetString(1663065328), this.curProjectID, StringResolver.GetString(1663049091) }), 1663049112, 1663049131, 1663065224);
+                this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663065128), type, StringResolver.GetString(1663065315), db.StringStr(itemName), StringResolver.GetString(1663065328), this.curProjectID, StringResolver.GetString(1663049091) }), 1663049112, 1663049131, 1663065224);
                 break;
 
             case 6:
@@ -1801,25 +1801,25 @@ public sealed class MainForm : Form {
                 switch (type)
                 {
                     case 81:
-                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663065242), this.curProjectID, StringResolver.GetString(1663057089), db.EscapeSql(itemName), StringResolver.GetString(1663057115) }), 1663057026, 1663065463, 1663057136);
+                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663065242), this.curProjectID, StringResolver.GetString(1663057089), db.StringStr(itemName), StringResolver.GetString(1663057115) }), 1663057026, 1663065463, 1663057136);
                         break;
 
                     case 82:
-                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663065350), this.curProjectID, StringResolver.GetString(1663057089), db.EscapeSql(itemName), StringResolver.GetString(1663057115) }), 1663057045, 1663065553, 1663057136);
+                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663065350), this.curProjectID, StringResolver.GetString(1663057089), db.StringStr(itemName), StringResolver.GetString(1663057115) }), 1663057045, 1663065553, 1663057136);
                         break;
 
                     case 83:
-                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663065583), this.curProjectID, StringResolver.GetString(1663057089), db.EscapeSql(itemName), StringResolver.GetString(1663057115) }), 1663057063, 1663062599, 1663057136);
+                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663065583), this.curProjectID, StringResolver.GetString(1663057089), db.StringStr(itemName), StringResolver.GetString(1663057115) }), 1663057063, 1663062599, 1663057136);
                         break;
 
                     case 85:
-                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663062613), this.curProjectID, StringResolver.GetString(1663057089), db.EscapeSql(itemName), StringResolver.GetString(1663057115) }), 1663057026, 1663065463, 1663057136);
+                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663062613), this.curProjectID, StringResolver.GetString(1663057089), db.StringStr(itemName), StringResolver.GetString(1663057115) }), 1663057026, 1663065463, 1663057136);
                         break;
 
                     case 10:
                     case 11:
                     case 20:
-                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663062563), type, StringResolver.GetString(1663054126), this.curProjectID, StringResolver.GetString(1663054278), db.EscapeSql(itemName), StringResolver.GetString(1663054288) }), 1663054215, 1663054218, 1663054325);
+                        this.FillListView(db, string.Concat(new object[] { StringResolver.GetString(1663062563), type, StringResolver.GetString(1663054126), this.curProjectID, StringResolver.GetString(1663054278), db.StringStr(itemName), StringResolver.GetString(1663054288) }), 1663054215, 1663054218, 1663054325);
                         break;
                 }
                 break;
@@ -1854,7 +1854,7 @@ public sealed class MainForm : Form {
         if (row != null)
         {
             this.ShowProject(Convert.ToInt32(row[StringResolver.GetString(1663055082)].ToString()), row[StringResolver.GetString(1663055102)].ToString(), row[StringResolver.GetString(1663054976)].ToString());
-            this.FindSitePanel(projectId).LoadValues();
+            this.FindSitePanel(projectId).LoadAll();
             return;
         }
         MessageBox.Show(StringResolver.GetString(1663062710));
@@ -1874,7 +1874,7 @@ public sealed class MainForm : Form {
     /// references are overwritten without being joined.
     /// </summary>
     private void StartSiteChecks() {
-        this.FindSitePanel(this.curProjectID).ClearValueLabels();
+        this.FindSitePanel(this.curProjectID).ResetAll();
         this._thread1 = new Thread(new ThreadStart(this.SiteWorker1));
         this._thread2 = new Thread(new ThreadStart(this.SiteWorker2));
         this._thread3 = new Thread(new ThreadStart(this.SiteWorker3));
@@ -1895,7 +1895,7 @@ public sealed class MainForm : Form {
     /// Clearing through Invoke marshals the call onto the UI thread.
     /// </summary>
     private void RefreshSitePanel() {
-        this.Invoke(new RefreshDelegate(this.FindSitePanel(this.curProjectID).ClearValueLabels));
+        this.Invoke(new RefreshDelegate(this.FindSitePanel(this.curProjectID).ResetAll));
     }
 
     /// <summary>
@@ -1904,18 +1904,18 @@ public sealed class MainForm : Form {
     /// </summary>
     private void SiteWorker1() {
         this._bTask1Running = true;
-        this.FindSitePanel(this.curProjectID).RunCheck1();
-        this.FindSitePanel(this.curProjectID).RunCheck2();
-        this.FindSitePanel(this.curProjectID).RunCheck3();
-        this.FindSitePanel(this.curProjectID).RunCheck4();
+        this.FindSitePanel(this.curProjectID).LoadPrimaryImage();
+        this.FindSitePanel(this.curProjectID).LoadSecondaryImage();
+        this.FindSitePanel(this.curProjectID).LoadTertiaryImage();
+        this.FindSitePanel(this.curProjectID).LoadQuaternaryImage();
         this._bTask1Running = false;
     }
 
     private void SiteWorker2() {
         this._bTask2Running = true;
-        this.FindSitePanel(this.curProjectID).RunCheck5();
-        this.FindSitePanel(this.curProjectID).RunCheck6();
-        this.FindSitePanel(this.curProjectID).RunCheck7();
+        this.FindSitePanel(this.curProjectID).LoadTopText();
+        this.FindSitePanel(this.curProjectID).LoadMiddleText();
+        this.FindSitePanel(this.curProjectID).LoadBottomText();
         this._bTask2Running = false;
     }
 
@@ -1927,15 +1927,15 @@ public sealed class MainForm : Form {
         this._bTask3Running = true;
         if (this._siteOption9 == 1)
         {
-            this.FindSitePanel(this.curProjectID).RunCheck9();
+            this.FindSitePanel(this.curProjectID).LoadLeftValue1();
             Thread.CurrentThread.Join(this._delay1);
-            this.FindSitePanel(this.curProjectID).RunCheck10();
+            this.FindSitePanel(this.curProjectID).LoadLeftValue2();
             Thread.CurrentThread.Join(this._delay1);
-            this.FindSitePanel(this.curProjectID).RunCheck11();
+            this.FindSitePanel(this.curProjectID).LoadLeftValue3();
             Thread.CurrentThread.Join(this._delay1);
-            this.FindSitePanel(this.curProjectID).RunCheck12();
+            this.FindSitePanel(this.curProjectID).LoadLeftValue4();
             Thread.CurrentThread.Join(this._delay1);
-            this.FindSitePanel(this.curProjectID).RunCheck13();
+            this.FindSitePanel(this.curProjectID).LoadLeftValue5();
         }
         this._bTask3Running = false;
     }
@@ -1944,15 +1944,15 @@ public sealed class MainForm : Form {
         this._bTask4Running = true;
         if (this._siteOption10 == 1)
         {
-            this.FindSitePanel(this.curProjectID).RunCheck14();
+            this.FindSitePanel(this.curProjectID).LoadMidValue1();
             Thread.CurrentThread.Join(this._delay2);
-            this.FindSitePanel(this.curProjectID).RunCheck15();
+            this.FindSitePanel(this.curProjectID).LoadMidValue2();
             Thread.CurrentThread.Join(this._delay2);
-            this.FindSitePanel(this.curProjectID).RunCheck16();
+            this.FindSitePanel(this.curProjectID).LoadMidValue3();
             Thread.CurrentThread.Join(this._delay2);
-            this.FindSitePanel(this.curProjectID).RunCheck17();
+            this.FindSitePanel(this.curProjectID).LoadMidValue4();
             Thread.CurrentThread.Join(this._delay2);
-            this.FindSitePanel(this.curProjectID).RunCheck18();
+            this.FindSitePanel(this.curProjectID).LoadMidValue5();
         }
         this._bTask4Running = false;
     }
@@ -1964,13 +1964,13 @@ public sealed class MainForm : Form {
         if (this._siteOption9 == 1)
         {
             Thread.CurrentThread.Join(this._delay1);
-            this.FindSitePanel(this.curProjectID).RunCheck8();
+            this.FindSitePanel(this.curProjectID).LoadLink();
         }
         if (this._siteOption12 == 1)
         {
-            this.FindSitePanel(this.curProjectID).RunCheck19();
+            this.FindSitePanel(this.curProjectID).LoadSecondValue1();
             Thread.CurrentThread.Join(this._delay4);
-            this.FindSitePanel(this.curProjectID).RunCheck20();
+            this.FindSitePanel(this.curProjectID).LoadSecondValue2();
         }
         this._bTask5Running = false;
     }
@@ -1979,11 +1979,11 @@ public sealed class MainForm : Form {
         this._bTask6Running = true;
         if (this._siteOption11 == 1)
         {
-            this.FindSitePanel(this.curProjectID).RunCheck21();
+            this.FindSitePanel(this.curProjectID).LoadRating();
             Thread.CurrentThread.Join(this._delay3);
-            this.FindSitePanel(this.curProjectID).RunCheck22();
+            this.FindSitePanel(this.curProjectID).LoadSummaryValue1();
             Thread.CurrentThread.Join(this._delay3);
-            this.FindSitePanel(this.curProjectID).RunCheck23();
+            this.FindSitePanel(this.curProjectID).LoadSummaryValue2();
         }
         this._bTask6Running = false;
     }
@@ -1992,9 +1992,9 @@ public sealed class MainForm : Form {
         this._bTask7Running = true;
         if (this._siteOption13 == 1)
         {
-            this.FindSitePanel(this.curProjectID).RunCheck24();
+            this.FindSitePanel(this.curProjectID).LoadThirdValue1();
             Thread.CurrentThread.Join(this._delay5);
-            this.FindSitePanel(this.curProjectID).RunCheck25();
+            this.FindSitePanel(this.curProjectID).LoadThirdValue2();
         }
         this._bTask7Running = false;
     }
@@ -2201,7 +2201,7 @@ public sealed class MainForm : Form {
                 // start is the result offset. With maxResults 50 the offsets are 0, 10, 20, 30 and
                 // 40, which is five requests.
                 string url = string.Concat(new string[] { StringResolver.GetString(1663051395), keyword, StringResolver.GetString(1663062821), start.ToString(), StringResolver.GetString(1663051426) });
-                string html = ContextBase.HttpGet(url, StringResolver.GetString(1663052355)).Replace(StringResolver.GetString(1663057078), string.Empty).Replace(StringResolver.GetString(1663057084), string.Empty);
+                string html = ContextBase.GetHtml(url, StringResolver.GetString(1663052355)).Replace(StringResolver.GetString(1663057078), string.Empty).Replace(StringResolver.GetString(1663057084), string.Empty);
                 int begin = html.IndexOf(StringResolver.GetString(1663057217));
                 // If the site URL appears nowhere on the page, the page is skipped without
                 // parsing.
@@ -2216,7 +2216,7 @@ public sealed class MainForm : Form {
                     // marker is missing or comes before the start, Substring throws and the method
                     // returns -1.
                     string block = html.Substring(begin, end - begin);
-                    string[] items = ContextBase.SplitByString(block, StringResolver.GetString(1663057169));
+                    string[] items = ContextBase.SplitString(block, StringResolver.GetString(1663057169));
                     position = MatchIndex(StringResolver.GetString(1663053726), items, siteUrl);
                 }
                 if (position > 0)
@@ -2254,7 +2254,7 @@ public sealed class MainForm : Form {
             int position = -1;
             Thread.CurrentThread.Join(this._delay2);
             string url = string.Concat(new object[] { StringResolver.GetString(1663062826), maxResults, StringResolver.GetString(1663063007), keyword });
-            string html = ContextBase.DownloadPage(url, StringResolver.GetString(1663052355));
+            string html = ContextBase.GetHtml2(url, StringResolver.GetString(1663052355));
             int begin = html.IndexOf(StringResolver.GetString(1663063020));
             if (html.IndexOf(siteUrl) == -1)
             {
@@ -2264,7 +2264,7 @@ public sealed class MainForm : Form {
             {
                 int end = html.IndexOf(StringResolver.GetString(1663063034));
                 string block = html.Substring(begin, end - begin);
-                string[] items = ContextBase.SplitByString(block, StringResolver.GetString(1663062921));
+                string[] items = ContextBase.SplitString(block, StringResolver.GetString(1663062921));
                 position = MatchIndex(StringResolver.GetString(1663053707), items, siteUrl);
             }
             if (position > 0)
@@ -2301,7 +2301,7 @@ public sealed class MainForm : Form {
             {
                 Thread.CurrentThread.Join(this._delay3);
                 string url = string.Concat(new string[] { StringResolver.GetString(1663062944), keyword, StringResolver.GetString(1663062821), page.ToString(), StringResolver.GetString(1663062083) });
-                string html = ContextBase.DownloadPage(url, StringResolver.GetString(1663052355));
+                string html = ContextBase.GetHtml2(url, StringResolver.GetString(1663052355));
                 int begin = html.IndexOf(StringResolver.GetString(1663062088));
                 if (html.IndexOf(siteUrl) == -1)
                 {
@@ -2315,7 +2315,7 @@ public sealed class MainForm : Form {
                 }
                 int end = html.IndexOf(StringResolver.GetString(1663062126));
                 string block = html.Substring(begin, end - begin);
-                string[] items = ContextBase.SplitByString(block, StringResolver.GetString(1663062137));
+                string[] items = ContextBase.SplitString(block, StringResolver.GetString(1663062137));
                 position = MatchIndex(StringResolver.GetString(1663052997), items, siteUrl);
                 // The guard is != 0 instead of > 0. MatchIndex never returns a negative value, so
                 // both behave the same.
@@ -2352,7 +2352,7 @@ public sealed class MainForm : Form {
             {
                 Thread.CurrentThread.Join(this._delay4);
                 string url = StringResolver.GetString(1663057505) + keyword + StringResolver.GetString(1663062040) + page.ToString();
-                string html = ContextBase.DownloadPage(url, StringResolver.GetString(1663052355));
+                string html = ContextBase.GetHtml2(url, StringResolver.GetString(1663052355));
                 int begin = html.IndexOf(StringResolver.GetString(1663062059));
                 if (html.IndexOf(siteUrl) == -1)
                 {
@@ -2362,7 +2362,7 @@ public sealed class MainForm : Form {
                 {
                     int end = html.IndexOf(StringResolver.GetString(1663062208));
                     string block = html.Substring(begin, end - begin);
-                    string[] items = ContextBase.SplitByString(block, StringResolver.GetString(1663062239));
+                    string[] items = ContextBase.SplitString(block, StringResolver.GetString(1663062239));
                     position = MatchIndex(StringResolver.GetString(1663053750), items, siteUrl);
                 }
                 else
@@ -2406,11 +2406,11 @@ public sealed class MainForm : Form {
         {
             Thread.CurrentThread.Join(this._delay1);
             string firstUrl = StringResolver.GetString(1663062267) + keyword + StringResolver.GetString(1663049969);
-            string firstPage = ContextBase.HttpGet(firstUrl, StringResolver.GetString(1663052406));
-            string token1 = ContextBase.ExtractBetween(firstPage, StringResolver.GetString(1663062179), StringResolver.GetString(1663054642), false, false);
-            string token2 = ContextBase.ExtractBetween(firstPage, StringResolver.GetString(1663062203), StringResolver.GetString(1663054642), false, false);
+            string firstPage = ContextBase.GetHtml(firstUrl, StringResolver.GetString(1663052406));
+            string token1 = ContextBase.GetSignStr(firstPage, StringResolver.GetString(1663062179), StringResolver.GetString(1663054642), false, false);
+            string token2 = ContextBase.GetSignStr(firstPage, StringResolver.GetString(1663062203), StringResolver.GetString(1663054642), false, false);
             string secondUrl = string.Concat(new string[] { StringResolver.GetString(1663062355), HttpUtility.UrlEncode(keyword, Encoding.GetEncoding(StringResolver.GetString(1663052406))), StringResolver.GetString(1663062290), token1, StringResolver.GetString(1663062311), token2 });
-            string secondPage = ContextBase.HttpGet(secondUrl, StringResolver.GetString(1663052355));
+            string secondPage = ContextBase.GetHtml(secondUrl, StringResolver.GetString(1663052355));
             string marker = StringResolver.GetString(1663062316);
             if (secondPage.IndexOf(marker) == -1)
             {
@@ -2418,7 +2418,7 @@ public sealed class MainForm : Form {
             }
             else
             {
-                result = ContextBase.ToInt(ContextBase.ExtractBetween(secondPage, StringResolver.GetString(1663062316), StringResolver.GetString(1663054642), false, false));
+                result = ContextBase.ToInt(ContextBase.GetSignStr(secondPage, StringResolver.GetString(1663062316), StringResolver.GetString(1663054642), false, false));
             }
         }
         catch
@@ -2475,11 +2475,11 @@ public sealed class MainForm : Form {
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString()).ToLocalTime();
         string stamp = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         OleDbDataAccess db = new OleDbDataAccess();
-        DataRow row = db.GetDataRow(string.Concat(new object[] { StringResolver.GetString(1663062485), this.curProjectID, StringResolver.GetString(1663062437), type, StringResolver.GetString(1663065315), db.EscapeSql(keyword), StringResolver.GetString(1663049091) }));
+        DataRow row = db.GetDataRow(string.Concat(new object[] { StringResolver.GetString(1663062485), this.curProjectID, StringResolver.GetString(1663062437), type, StringResolver.GetString(1663065315), db.StringStr(keyword), StringResolver.GetString(1663049091) }));
         if (row == null)
         {
             // First record for this keyword: it is stored with no change value.
-            db.ExecuteNonQuery(string.Concat(new object[] { StringResolver.GetString(1663062449), rank, StringResolver.GetString(1663063573), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.EscapeSql(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
+            db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663062449), rank, StringResolver.GetString(1663063573), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
         }
         else
         {
@@ -2505,11 +2505,11 @@ public sealed class MainForm : Form {
                     // moved up.
                     change = rank - previous;
                 }
-                db.ExecuteNonQuery(string.Concat(new object[] { StringResolver.GetString(1663062449), rank, StringResolver.GetString(1663050458), change, StringResolver.GetString(1663050458), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.EscapeSql(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
+                db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663062449), rank, StringResolver.GetString(1663050458), change, StringResolver.GetString(1663050458), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
             }
             else if (now.ToString(StringResolver.GetString(1663055483)) != lastCheck.ToString(StringResolver.GetString(1663055483)))
             {
-                db.ExecuteNonQuery(string.Concat(new object[] { StringResolver.GetString(1663062449), rank, StringResolver.GetString(1663063573), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.EscapeSql(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
+                db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663062449), rank, StringResolver.GetString(1663063573), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
             }
             else
             {
@@ -2552,7 +2552,7 @@ public sealed class MainForm : Form {
             MessageBox.Show(StringResolver.GetString(1663059923));
             return;
         }
-        string page = ContextBase.ExtractText(ContextBase.HttpGet(StringResolver.GetString(1663054495) + this.projectUrl + StringResolver.GetString(1663049969)), StringResolver.GetString(1663052464));
+        string page = ContextBase.RegExpStr(ContextBase.AutoGetHtml(StringResolver.GetString(1663054495) + this.projectUrl + StringResolver.GetString(1663049969)), StringResolver.GetString(1663052464));
         string linkText = CounterSync.BuildLinkList(page, this.projectUrl);
         this.links = Regex.Split(linkText, StringResolver.GetString(1663054659), RegexOptions.IgnoreCase);
         OleDbDataAccess db = new OleDbDataAccess();
@@ -2569,7 +2569,7 @@ public sealed class MainForm : Form {
         // Removes the last two characters of the built string, which is the trailing separator
         // left by the final placeholder.
         values = values.Substring(0, values.Length - 2);
-        db.ExecuteNonQuery(string.Concat(new object[] { StringResolver.GetString(1663063873), db.EscapeSql(linkText), StringResolver.GetString(1663063917), db.EscapeSql(values), StringResolver.GetString(1663051345), this.curProjectID }));
+        db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663063873), db.StringStr(linkText), StringResolver.GetString(1663063917), db.StringStr(values), StringResolver.GetString(1663051345), this.curProjectID }));
         this.FindLinkBoard(this.curProjectID).BuildGrid(linkText, string.Empty);
         this.links = this.FindLinkBoard(this.curProjectID).GetLines();
         this.linkCount = this.links.Length;
@@ -2687,10 +2687,10 @@ public sealed class MainForm : Form {
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString()).ToLocalTime();
         string stamp = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         OleDbDataAccess db = new OleDbDataAccess();
-        DataRow row = db.GetDataRow(string.Concat(new object[] { StringResolver.GetString(1663063932), this.curProjectID, StringResolver.GetString(1663064006), type, StringResolver.GetString(1663064018), db.EscapeSql(keyword), StringResolver.GetString(1663049091) }));
+        DataRow row = db.GetDataRow(string.Concat(new object[] { StringResolver.GetString(1663063932), this.curProjectID, StringResolver.GetString(1663064006), type, StringResolver.GetString(1663064018), db.StringStr(keyword), StringResolver.GetString(1663049091) }));
         if (row == null)
         {
-            db.ExecuteNonQuery(string.Concat(new object[] { StringResolver.GetString(1663064047), rank, StringResolver.GetString(1663063573), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.EscapeSql(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
+            db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663064047), rank, StringResolver.GetString(1663063573), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
         }
         else
         {
@@ -2699,11 +2699,11 @@ public sealed class MainForm : Form {
             if (rank != previous)
             {
                 change = rank - previous;
-                db.ExecuteNonQuery(string.Concat(new object[] { StringResolver.GetString(1663063143), rank, StringResolver.GetString(1663050458), change, StringResolver.GetString(1663050458), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.EscapeSql(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
+                db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663063143), rank, StringResolver.GetString(1663050458), change, StringResolver.GetString(1663050458), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
             }
             else if (now.ToString(StringResolver.GetString(1663055483)) != lastCheck.ToString(StringResolver.GetString(1663055483)))
             {
-                db.ExecuteNonQuery(string.Concat(new object[] { StringResolver.GetString(1663063143), rank, StringResolver.GetString(1663063573), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.EscapeSql(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
+                db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663063143), rank, StringResolver.GetString(1663063573), this.curProjectID, StringResolver.GetString(1663050458), type, StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663051325), stamp, StringResolver.GetString(1663063579) }));
             }
         }
         return change;
@@ -2736,7 +2736,7 @@ public sealed class MainForm : Form {
         }
         if (tabName == StringResolver.GetString(1663068758))
         {
-            this.LoadListView(((PlayerStatsPanel)sender).GetSelectedName().ToString());
+            this.LoadListView(((PlayerStatsPanel)sender).GetHoveredTag().ToString());
         }
         else if (tabName == StringResolver.GetString(1663046967))
         {

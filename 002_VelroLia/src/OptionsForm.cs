@@ -521,7 +521,7 @@ public sealed class OptionsForm : System.Windows.Forms.Form
         // Assigning Text below raises TextChanged, so loading writes every numeric value straight
         // back and sets isChange. The checkboxes do not do this, because setting Checked in code
         // does not raise Click.
-        DataRow dataRow = new OleDbDataAccess().QueryRow(StringResolver.GetString(1663055492));
+        DataRow dataRow = new OleDbDataAccess().GetDataRow(StringResolver.GetString(1663055492));
         // With no row, every control keeps the defaults from InitializeComponent.
         if (dataRow != null)
         {
@@ -585,7 +585,7 @@ public sealed class OptionsForm : System.Windows.Forms.Form
         }
         // The statement is the fixed prefix, then the column name, then the separator, then the
         // number. For example, a checked box sends its Name followed by 1.
-        new OleDbDataAccess().ExecUpdate(string.Concat(new object[]
+        new OleDbDataAccess().ExecuteSQL(string.Concat(new object[]
         {
             StringResolver.GetString(1663085729),
             text,
@@ -613,7 +613,7 @@ public sealed class OptionsForm : System.Windows.Forms.Form
         catch
         {
         }
-        new OleDbDataAccess().ExecUpdate(string.Concat(new object[]
+        new OleDbDataAccess().ExecuteSQL(string.Concat(new object[]
         {
             StringResolver.GetString(1663085729),
             text,

@@ -764,7 +764,7 @@ public sealed class PlayerStatsPanel : UserControl
         this.imagesHeaderLabel.Size = new Size(57, 12);
         this.imagesHeaderLabel.TabIndex = 111;
         this.imagesHeaderLabel.Text = StringResolver.GetString(1663042712);
-        this.primaryImageBox.Image = ((Image)(ImageResources.acs()));
+        this.primaryImageBox.Image = ((Image)(VelroLia.Properties.Resources.aizhanBR0));
         this.primaryImageBox.Location = new Point(89, 43);
         this.primaryImageBox.Name = StringResolver.GetString(1663042729);
         this.primaryImageBox.Size = new Size(35, 20);
@@ -772,7 +772,7 @@ public sealed class PlayerStatsPanel : UserControl
         this.primaryImageBox.TabStop = false;
         this.primaryImageBox.Tag = StringResolver.GetString(1663052805);
         this.primaryImageBox.MouseMove += this.PictureBox_MouseMove;
-        this.tertiaryImageBox.Image = ((Image)(ImageResources.xh()));
+        this.tertiaryImageBox.Image = ((Image)(VelroLia.Properties.Resources.PR0));
         this.tertiaryImageBox.Location = new Point(308, 46);
         this.tertiaryImageBox.Name = StringResolver.GetString(1663042887);
         this.tertiaryImageBox.Size = new Size(80, 15);
@@ -780,7 +780,7 @@ public sealed class PlayerStatsPanel : UserControl
         this.tertiaryImageBox.TabStop = false;
         this.tertiaryImageBox.Tag = StringResolver.GetString(1663052926);
         this.tertiaryImageBox.MouseMove += this.PictureBox_MouseMove;
-        this.quaternaryImageBox.Image = ((Image)(ImageResources.xs()));
+        this.quaternaryImageBox.Image = ((Image)(VelroLia.Properties.Resources.SR0));
         this.quaternaryImageBox.Location = new Point(413, 46);
         this.quaternaryImageBox.Name = StringResolver.GetString(1663042891);
         this.quaternaryImageBox.Size = new Size(83, 15);
@@ -788,7 +788,7 @@ public sealed class PlayerStatsPanel : UserControl
         this.quaternaryImageBox.TabStop = false;
         this.quaternaryImageBox.Tag = StringResolver.GetString(1663049977);
         this.quaternaryImageBox.MouseMove += this.PictureBox_MouseMove;
-        this.secondaryImageBox.Image = ((Image)(ImageResources.ws()));
+        this.secondaryImageBox.Image = ((Image)(VelroLia.Properties.Resources.cnzzBR0));
         this.secondaryImageBox.Location = new Point(176, 43);
         this.secondaryImageBox.Name = StringResolver.GetString(1663042911);
         this.secondaryImageBox.Size = new Size(45, 20);
@@ -1111,7 +1111,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (currentId > 0)
         {
             OleDbDataAccess dataAccess = new OleDbDataAccess();
-            DataRow row = dataAccess.abo(StringResolver.GetString(1663042941) + currentId);
+            DataRow row = dataAccess.GetDataRow(StringResolver.GetString(1663042941) + currentId);
 
             if (row != null)
             {
@@ -1151,7 +1151,7 @@ public sealed class PlayerStatsPanel : UserControl
     public void ResetAll()
     {
         // All four picture boxes share one Image instance.
-        Image emptyImage = StateHolder.bc(String.Empty);
+        Image emptyImage = StateHolder.GetImg(String.Empty);
         // Status labels are not reset, only value labels. Some labels such as summaryValueLabel3
         // through 5 and the third-column rows 3 to 5 are also not touched.
         string emptyText = StringResolver.GetString(1663044120);
@@ -1199,12 +1199,12 @@ public sealed class PlayerStatsPanel : UserControl
         {
             // The image key is the box's Tag prefix followed by the value. For example, prefix+3
             // selects the image for value 3.
-            this.primaryImageBox.Image = StateHolder.bc(StringResolver.GetString(1663052805) + value);
+            this.primaryImageBox.Image = StateHolder.GetImg(StringResolver.GetString(1663052805) + value);
 
             if (this.detailsEnabled == 1)
             {
-                this.primaryImageStatusLabel.Text = StateHolder.bd(status);
-                this.primaryImageStatusLabel.ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                this.primaryImageStatusLabel.Text = StateHolder.arrowASC(status);
+                this.primaryImageStatusLabel.ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1213,12 +1213,12 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.secondaryImageEnabled == 1)
         {
-            this.secondaryImageBox.Image = StateHolder.bc(StringResolver.GetString(1663052822) + value);
+            this.secondaryImageBox.Image = StateHolder.GetImg(StringResolver.GetString(1663052822) + value);
 
             if (this.detailsEnabled == 1)
             {
-                this.secondaryImageStatusLabel.Text = StateHolder.bd(status);
-                this.secondaryImageStatusLabel.ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                this.secondaryImageStatusLabel.Text = StateHolder.arrowASC(status);
+                this.secondaryImageStatusLabel.ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1227,12 +1227,12 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.tertiaryImageEnabled == 1)
         {
-            this.tertiaryImageBox.Image = StateHolder.bc(StringResolver.GetString(1663052926) + value);
+            this.tertiaryImageBox.Image = StateHolder.GetImg(StringResolver.GetString(1663052926) + value);
 
             if (this.detailsEnabled == 1)
             {
-                this.tertiaryImageStatusLabel.Text = StateHolder.bd(status);
-                this.tertiaryImageStatusLabel.ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                this.tertiaryImageStatusLabel.Text = StateHolder.arrowASC(status);
+                this.tertiaryImageStatusLabel.ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1241,12 +1241,12 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.quaternaryImageEnabled == 1)
         {
-            this.quaternaryImageBox.Image = StateHolder.bc(StringResolver.GetString(1663049977) + value);
+            this.quaternaryImageBox.Image = StateHolder.GetImg(StringResolver.GetString(1663049977) + value);
 
             if (this.detailsEnabled == 1)
             {
-                this.quaternaryImageStatusLabel.Text = StateHolder.bd(status);
-                this.quaternaryImageStatusLabel.ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                this.quaternaryImageStatusLabel.Text = StateHolder.arrowASC(status);
+                this.quaternaryImageStatusLabel.ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1255,11 +1255,11 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.topTextEnabled == 1)
         {
-            this.topTextValueLabel.Text = StateHolder.bg(value);
+            this.topTextValueLabel.Text = StateHolder.LabTextStr(value);
             if (this.detailsEnabled == 1)
             {
-                this.topTextStatusLabel.Text = StateHolder.bc(status);
-                this.topTextStatusLabel.ForeColor = StateHolder.bc(status, StringResolver.GetString(1663044548));
+                this.topTextStatusLabel.Text = StateHolder.arrowDESC(status);
+                this.topTextStatusLabel.ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663044548));
             }
         }
     }
@@ -1268,12 +1268,12 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.middleTextEnabled == 1)
         {
-            this.middleTextValueLabel.Text = StateHolder.bg(value);
+            this.middleTextValueLabel.Text = StateHolder.LabTextStr(value);
 
             if (this.detailsEnabled == 1)
             {
-                this.middleTextStatusLabel.Text = StateHolder.bc(status);
-                this.middleTextStatusLabel.ForeColor = StateHolder.bc(status, StringResolver.GetString(1663044548));
+                this.middleTextStatusLabel.Text = StateHolder.arrowDESC(status);
+                this.middleTextStatusLabel.ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663044548));
             }
         }
     }
@@ -1282,12 +1282,12 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.bottomTextEnabled == 1)
         {
-            this.bottomTextValueLabel.Text = StateHolder.bg(value);
+            this.bottomTextValueLabel.Text = StateHolder.LabTextStr(value);
 
             if (this.detailsEnabled == 1)
             {
-                this.bottomTextStatusLabel.Text = StateHolder.bc(status);
-                this.bottomTextStatusLabel.ForeColor = StateHolder.bc(status, StringResolver.GetString(1663044548));
+                this.bottomTextStatusLabel.Text = StateHolder.arrowDESC(status);
+                this.bottomTextStatusLabel.ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663044548));
             }
         }
     }
@@ -1301,13 +1301,13 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.leftGroupEnabled == 1)
         {
-            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.bg(value);
+            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.LabTextStr(value);
             // Status text and colour are written only when details are on. When they are off, the
             // old status text is kept rather than cleared.
             if (this.detailsEnabled == 1)
             {
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.bd(status);
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.arrowASC(status);
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1316,11 +1316,11 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.midGroupEnabled == 1)
         {
-            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.bg(value);
+            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.LabTextStr(value);
             if (this.detailsEnabled == 1)
             {
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.bd(status);
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.arrowASC(status);
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1329,11 +1329,11 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.summaryGroupEnabled == 1)
         {
-            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.bg(value);
+            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.LabTextStr(value);
             if (this.detailsEnabled == 1)
             {
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.bd(status);
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.arrowASC(status);
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1342,11 +1342,11 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.secondGroupEnabled == 1)
         {
-            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.bg(value);
+            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.LabTextStr(value);
             if (this.detailsEnabled == 1)
             {
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.bd(status);
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.arrowASC(status);
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1355,11 +1355,11 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.thirdGroupEnabled == 1)
         {
-            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.bg(value);
+            ((Label)this.Controls.Find(controlName, true)[0]).Text = StateHolder.LabTextStr(value);
             if (this.detailsEnabled == 1)
             {
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.bd(status);
-                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).Text = StateHolder.arrowASC(status);
+                ((Label)this.Controls.Find(controlName + StringResolver.GetString(1663044553), true)[0]).ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }
@@ -1388,8 +1388,8 @@ public sealed class PlayerStatsPanel : UserControl
 
             if (this.detailsEnabled == 1)
             {
-                ((Label)this.Controls.Find(StringResolver.GetString(1663045264), true)[0]).Text = StateHolder.bd(status);
-                ((Label)this.Controls.Find(StringResolver.GetString(1663045264), true)[0]).ForeColor = StateHolder.bc(status, StringResolver.GetString(1663053789));
+                ((Label)this.Controls.Find(StringResolver.GetString(1663045264), true)[0]).Text = StateHolder.arrowASC(status);
+                ((Label)this.Controls.Find(StringResolver.GetString(1663045264), true)[0]).ForeColor = StateHolder.RedGreen(status, StringResolver.GetString(1663053789));
             }
         }
     }

@@ -270,8 +270,8 @@ public sealed class RecordEditForm : Form
         _strKeywords = _strKeywords.Substring(0, _strKeywords.Length - 2);
         _strValues = _strValues.Substring(0, _strValues.Length - 2);
 
-        _cDB.ExecUpdateQuery(StringResolver.GetString(1663046396) + _cDB.SQLFilter(_strKeywords) +
-                             StringResolver.GetString(1663046309) + _cDB.SQLFilter(_strValues) +
+        _cDB.ExecuteSQL(StringResolver.GetString(1663046396) + _cDB.StringStr(_strKeywords) +
+                             StringResolver.GetString(1663046309) + _cDB.StringStr(_strValues) +
                              StringResolver.GetString(1663051345) + this._iTag);
 
         _bRecordSaved = true;
@@ -284,7 +284,7 @@ public sealed class RecordEditForm : Form
         String _strSecond = StringResolver.GetString(1663050956);
 
         DataRow _dr = _cDB.GetDataRow(strQueryStart + this._iTag + strQueryMiddle +
-                                      _cDB.SQLFilter(strKeyword) + StringResolver.GetString(1663049091));
+                                      _cDB.StringStr(strKeyword) + StringResolver.GetString(1663049091));
 
         if (_dr != null)
         {

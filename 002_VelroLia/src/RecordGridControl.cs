@@ -475,12 +475,12 @@ using System.Text.RegularExpressions;   //for split()
             {
                 // ValueFormat 1 appends the state text to the rank; any other value shows the bare
                 // rank.
-                if (ValueFormat == 1)   Ltext = iRank.ToString() + StateHolder.bc(iState);
+                if (ValueFormat == 1)   Ltext = iRank.ToString() + StateHolder.arrowDESC(iState);
                 else                    Ltext = iRank.ToString();
             }
 
             TLname.Text = Ltext;
-            TLname.ForeColor = StateHolder.bc(iState, StringResolver.GetString(1663044548));
+            TLname.ForeColor = StateHolder.RedGreen(iState, StringResolver.GetString(1663044548));
             // Writes back into the same table SaveRowsToDatabase serialises, so the new rank and
             // state persist on the next save.
             HashKeyword_Rank[LKW + i] = iRank;
@@ -497,7 +497,7 @@ using System.Text.RegularExpressions;   //for split()
             if (strFullRank.Length == 0)
             {
                 OleDbDataAccess db = new OleDbDataAccess();
-                DataRow row = db.abo(StringResolver.GetString(1663044574) + RecordId);
+                DataRow row = db.GetDataRow(StringResolver.GetString(1663044574) + RecordId);
                 if (row != null)
                 {
                     strFullRank = row[StringResolver.GetString(1663044510)].ToString();
@@ -577,7 +577,7 @@ using System.Text.RegularExpressions;   //for split()
                 }
 
                 OleDbDataAccess db = new OleDbDataAccess();
-                db.abq(StringResolver.GetString(1663043812) + db.abr(strFullRank) + StringResolver.GetString(1663051345) + RecordId);
+                db.ExecuteSQL(StringResolver.GetString(1663043812) + db.StringStr(strFullRank) + StringResolver.GetString(1663051345) + RecordId);
             }
             catch
             {

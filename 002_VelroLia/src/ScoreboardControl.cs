@@ -201,14 +201,14 @@ public sealed class ScoreboardControl : UserControl
 
 		if( HeaderMode == 1 )
 		{
-			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043934 ) + fine_i, true )[0] ).Text = StateHolder.VisualAmount( amount );
+			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043934 ) + fine_i, true )[0] ).Text = StateHolder.LabTextStr( amount );
 
 			if( amount < 5 )
 			{
 				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043934 ) + fine_i, true )[0] ).ForeColor = Color.Red;
 			}
 
-			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043948 ) + fine_i, true )[0] ).Text = StateHolder.VisualAmount( qt2 );
+			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043948 ) + fine_i, true )[0] ).Text = StateHolder.LabTextStr( qt2 );
 
 			if( qt2 > 1 )
 			{
@@ -235,14 +235,14 @@ public sealed class ScoreboardControl : UserControl
 			// The second line under each cell is filled only in detail mode.
 			if( DetailMode == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043971 ) + fine_i, true )[0] ).Text = StateHolder.VisualQuantity( qt1 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043971 ) + fine_i, true )[0] ).ForeColor = StateHolder.CheckQuantity( qt1, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043971 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt1 );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043971 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt1, StringResolver.GetString( 1663053789 ) );
 
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043997 ) + fine_i, true )[0] ).Text = StateHolder.VisualQuantity( qt3 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043997 ) + fine_i, true )[0] ).ForeColor = StateHolder.CheckQuantity( qt3, StringResolver.GetString( 1663044548 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043997 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt3 );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043997 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt3, StringResolver.GetString( 1663044548 ) );
 
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663044019 ) + fine_i, true )[0] ).Text = StateHolder.VisualQuantity( stock );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663044019 ) + fine_i, true )[0] ).ForeColor = StateHolder.CheckQuantity( stock, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663044019 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( stock );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663044019 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( stock, StringResolver.GetString( 1663053789 ) );
 
 			}
 		}
@@ -260,8 +260,8 @@ public sealed class ScoreboardControl : UserControl
 
 			if( DetailMode == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045193 ) + fine_i, true )[0] ).Text = StateHolder.VisualQuantity( qt2 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045193 ) + fine_i, true )[0] ).ForeColor = StateHolder.CheckQuantity( qt2, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045193 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt2 );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045193 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt2, StringResolver.GetString( 1663053789 ) );
 			}
 		}
 	}
@@ -275,8 +275,8 @@ public sealed class ScoreboardControl : UserControl
 
 			if( DetailMode == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045222 ) + fine_i, true )[0] ).Text = StateHolder.VisualQuantity( qt2 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045222 ) + fine_i, true )[0] ).ForeColor = StateHolder.CheckQuantity( qt2, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045222 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt2 );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045222 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt2, StringResolver.GetString( 1663053789 ) );
 			}
 		}
 	}
@@ -291,8 +291,8 @@ public sealed class ScoreboardControl : UserControl
 
 			if( DetailMode == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045245 ) + fine_i, true )[0] ).Text = StateHolder.VisualQuantity( qt2 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045245 ) + fine_i, true )[0] ).ForeColor = StateHolder.CheckQuantity( qt2, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045245 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt2 );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045245 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt2, StringResolver.GetString( 1663053789 ) );
 			}
 		}
 	}
@@ -347,8 +347,8 @@ public sealed class ScoreboardControl : UserControl
 			if( this.DetailMode == 1 )
 			{
 				Label lbl_mark = ( Label ) this.Controls.Find( StringResolver.GetString( 1663045356 ) + fine_i, true )[0];
-				lbl_mark.Text = StateHolder.VisualLevel( mark );
-				lbl_mark.ForeColor = StateHolder.CheckQuantity( mark, StringResolver.GetString( 1663044548 ) );
+				lbl_mark.Text = StateHolder.arrowDESC( mark );
+				lbl_mark.ForeColor = StateHolder.RedGreen( mark, StringResolver.GetString( 1663044548 ) );
 			}
 		}
 	}
@@ -423,7 +423,7 @@ public sealed class ScoreboardControl : UserControl
 			string link = ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045483 ) + fine_i, true )[0] ).Text;
 			// Fetches a page for the row's url key and converts it with the named encoding before
 			// scanning.
-			string page = ContextBase.ConvertText( ContextBase.FetchPage( StringResolver.GetString( 1663054495 ) + code + StringResolver.GetString( 1663049969 ) ), StringResolver.GetString( 1663052464 ) );
+			string page = ContextBase.RegExpStr( ContextBase.AutoGetHtml( StringResolver.GetString( 1663054495 ) + code + StringResolver.GetString( 1663049969 ) ), StringResolver.GetString( 1663052464 ) );
 			string[] content = CounterSync.ScanMatchingLines( CurrentId, Title, page, code, link );
 			// The result order differs from the storage order: content[2] goes to the first key,
 			// content[0] to the second and content[1] to the third.
@@ -576,7 +576,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_quantity.Location = new Point( 3, 15 );
 			lbl_quantity.AutoSize = true;
 			lbl_quantity.Name = StringResolver.GetString( 1663043934 ) + i;
-			lbl_quantity.Text = StateHolder.VisualAmount( Convert.ToInt32( amount ) );
+			lbl_quantity.Text = StateHolder.LabTextStr( Convert.ToInt32( amount ) );
 			lbl_quantity.Cursor = Cursors.Hand;
 			lbl_quantity.Click += new EventHandler( set_link );
 			lbl_quantity.MouseMove += new MouseEventHandler( label_MouseMove );
@@ -600,7 +600,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_stock.Location = new Point( 3, 15 );
 			lbl_stock.AutoSize = true;
 			lbl_stock.Name = StringResolver.GetString( 1663043948 ) + i;
-			lbl_stock.Text = StateHolder.VisualAmount( Convert.ToInt32( stock ) );
+			lbl_stock.Text = StateHolder.LabTextStr( Convert.ToInt32( stock ) );
 			lbl_stock.Cursor = Cursors.Hand;
 			lbl_stock.Click += new EventHandler( set_link );
 			lbl_stock.MouseMove += new MouseEventHandler( label_MouseMove );
@@ -771,7 +771,7 @@ public sealed class ScoreboardControl : UserControl
 		if( mid.Length == 0 )
 		{
 			value = new OleDbDataAccess();
-			drs = value.Conn_Setting( StringResolver.GetString( 1663045607 ) + CurrentId );
+			drs = value.GetDataRow( StringResolver.GetString( 1663045607 ) + CurrentId );
 			if( drs != null )
 			{
 				mid = drs[StringResolver.GetString( 1663045533 )].ToString();
@@ -915,10 +915,10 @@ public sealed class ScoreboardControl : UserControl
 			object[] setValArry = new object[4];
 			setValArry[0] = StringResolver.GetString( 1663044638 );
 			// The accumulated text goes through AddSlashes before being joined into the query.
-			setValArry[1] = value.AddSlashes( link_txt );
+			setValArry[1] = value.StringStr( link_txt );
 			setValArry[2] = StringResolver.GetString( 1663051345 );
 			setValArry[3] = CurrentId;
-			return_set.Exec_Query( string.Concat( setValArry ) );
+			return_set.ExecuteSQL( string.Concat( setValArry ) );
 		}
 		catch
 		{

@@ -14,6 +14,15 @@ internal static class Session
 	/// Initializers run in order, so StartDate must stay above this line.
 	/// </summary>
 	public static DateTime CurrentDate   = StartDate;
+	public static DateTime MaximumDate   = DateTime.MaxValue;
+	// The signed-in user, as LoginForm sets it.
+	public static int _Role;
+	public static string _Username;
+	public static string _SchoolName;
+	public static string _CountryName;
+	public static string _SchoolPhone;
+	public static int _SchoolID;
+	public static DateTime _SchoolMemberExpireDate;
 
 	/// <summary>
 	/// Windows Forms and WebBrowser need a single-threaded apartment.

@@ -1,12 +1,37 @@
 using System.Data.OleDb;
 
-internal sealed class ContextBase {
+internal sealed class ContextBase : App_Code.Common.function.function {
     public ContextBase() {
+    }
+
+    /// <summary>
+    /// Text to int; text that is not a whole number gives defaultValue.
+    /// </summary>
+    public static int ToInt(string text, int defaultValue) {
+        int value;
+        return int.TryParse(text, out value) ? value : defaultValue;
+    }
+
+    /// <summary>
+    /// Posts form data (name=value&amp;...) to url and gives back the response body.
+    /// </summary>
+    public static string GetHTTPResponse(string url, string postData) {
+        using (System.Net.WebClient client = new System.Net.WebClient()) {
+            client.Headers[System.Net.HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
+            return client.UploadString(url, postData);
+        }
     }
 }
 
-internal sealed class StateHolder {
+internal sealed class StateHolder : App_Code.Common.seoFunction.seoFunction {
     public StateHolder() {
+    }
+
+    /// <summary>
+    /// The caption of a type key; the captions are hidden strings, so the key stands for itself.
+    /// </summary>
+    public static string GetTypeName(string key) {
+        return key;
     }
 }
 
@@ -33,7 +58,7 @@ public sealed class EmptyFactory {
     }
 }
 
-public sealed partial class OleDbDataAccess {
+public sealed partial class OleDbDataAccess : DataLayer.AccDatabase.Database {
     protected OleDbConnection Connection;
     protected string ConnectionString;
 
@@ -58,5 +83,9 @@ public sealed partial class OleDbDataAccess {
             ReleaseResources();
         } catch {
         }
+    }
+
+    private void ReleaseResources() {
+        Dispose();
     }
 }
