@@ -17,6 +17,9 @@ public class MainFormTests
         TestDatabase.Fresh();
         UriFormatException stop = Assert.Throws<UriFormatException>(() => new MainForm());
         Assert.Contains("MainForm.InitializeComponent", stop.StackTrace);
+        // The half-built form's controls are finalized now, not while a later test draws.
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
     }
 
     [Fact]

@@ -63,38 +63,49 @@ namespace SiteProxy
                     ThreadPool.QueueUserWorkItem(_ => Serve(client));
                 }
             }
-            catch (SocketException)
+            catch (Exception)
             {
-            }
-            catch (ObjectDisposedException)
-            {
+                // The listener was stopped.
             }
         }
 
         private void Serve(TcpClient client)
         {
-            using (client)
+            try
             {
-                NetworkStream stream = client.GetStream();
-                StreamReader reader = new StreamReader(stream, Encoding.ASCII);
-                string[] requestLine = (reader.ReadLine() ?? "").Split(' ');
-                while (!string.IsNullOrEmpty(reader.ReadLine()))
-                {
-                }
-                string charset = "UTF-8";
-                string body = null;
-                Uri url;
-                if (requestLine.Length > 1 && Uri.TryCreate(requestLine[1], UriKind.Absolute, out url))
-                {
-                    body = Page(url, ref charset);
-                }
-                byte[] content = Encoding.GetEncoding(charset).GetBytes(body ?? "<html><body>404 Not Found</body></html>");
-                string head = (body == null ? "HTTP/1.1 404 Not Found" : "HTTP/1.1 200 OK") + "\r\nContent-Type: text/html; charset=" + charset
-                    + "\r\nContent-Length: " + content.Length + "\r\nConnection: close\r\n\r\n";
-                byte[] headBytes = Encoding.ASCII.GetBytes(head);
-                stream.Write(headBytes, 0, headBytes.Length);
-                stream.Write(content, 0, content.Length);
+                Answer(client);
             }
+            catch (IOException)
+            {
+                // The program hung up first.
+            }
+            finally
+            {
+                client.Close();
+            }
+        }
+
+        private void Answer(TcpClient client)
+        {
+            NetworkStream stream = client.GetStream();
+            StreamReader reader = new StreamReader(stream, Encoding.ASCII);
+            string[] requestLine = (reader.ReadLine() ?? "").Split(' ');
+            while (!string.IsNullOrEmpty(reader.ReadLine()))
+            {
+            }
+            string charset = "UTF-8";
+            string body = null;
+            Uri url;
+            if (requestLine.Length > 1 && Uri.TryCreate(requestLine[1], UriKind.Absolute, out url))
+            {
+                body = Page(url, ref charset);
+            }
+            byte[] content = Encoding.GetEncoding(charset).GetBytes(body ?? "<html><body>404 Not Found</body></html>");
+            string head = (body == null ? "HTTP/1.1 404 Not Found" : "HTTP/1.1 200 OK") + "\r\nContent-Type: text/html; charset=" + charset
+                + "\r\nContent-Length: " + content.Length + "\r\nConnection: close\r\n\r\n";
+            byte[] headBytes = Encoding.ASCII.GetBytes(head);
+            stream.Write(headBytes, 0, headBytes.Length);
+            stream.Write(content, 0, content.Length);
         }
 
         // The page a site gives for this URL, or null for a URL no site here answers.

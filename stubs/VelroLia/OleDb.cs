@@ -111,7 +111,7 @@ namespace System.Data.OleDb
         // Jet's "select top N ..." and #...# date literals, in SQLite's words.
         private static string ToSqlite(string sql)
         {
-            sql = Regex.Replace(sql, @"#([^#']+)#", m => "'" + DateTime.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'");
+            sql = Regex.Replace(sql, @"#(\d[^#']*)#", m => "'" + DateTime.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'");
             Match top = Regex.Match(sql, @"^\s*select\s+top\s+(\d+)\s", RegexOptions.IgnoreCase);
             if (top.Success)
             {
