@@ -5,14 +5,6 @@ internal sealed class ContextBase : App_Code.Common.function.function {
     }
 
     /// <summary>
-    /// Text to int; text that is not a whole number gives defaultValue.
-    /// </summary>
-    public static int ToInt(string text, int defaultValue) {
-        int value;
-        return int.TryParse(text, out value) ? value : defaultValue;
-    }
-
-    /// <summary>
     /// Posts form data (name=value&amp;...) to url and gives back the response body.
     /// </summary>
     public static string GetHTTPResponse(string url, string postData) {

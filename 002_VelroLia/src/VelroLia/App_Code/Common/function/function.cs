@@ -71,8 +71,16 @@ namespace App_Code.Common.function
         /// </summary>
         public static int ToInt(string str)
         {
+            return ToInt(str, 0);
+        }
+
+        /// <summary>
+        /// 字符串转整数，不是数字返回defaultValue
+        /// </summary>
+        public static int ToInt(string str, int defaultValue)
+        {
             int num;
-            return int.TryParse(str, out num) ? num : 0;
+            return int.TryParse(str, out num) ? num : defaultValue;
         }
 
         /// <summary>
