@@ -67,6 +67,7 @@ public class FormsTests
         while (Field(form, "currSiteNum") < Field(form, "siteNum") || Busy(form))
         {
             Assert.True(clock.Elapsed < TimeSpan.FromSeconds(60), "the refresh did not finish");
+            Application.DoEvents();
             System.Threading.Thread.Sleep(20);
         }
     }

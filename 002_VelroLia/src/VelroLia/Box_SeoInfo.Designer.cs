@@ -1656,7 +1656,7 @@ namespace VelroLia
             if (isAizhanBR == 1)
             {
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSitePR(siteId, siteDomain, "aizhanbaidu");
-                value_aizhanBR(intRank[0], intRank[1]);
+                this.Invoke(new MethodInvoker(delegate { value_aizhanBR(intRank[0], intRank[1]); }));
             }
             
         }
@@ -1669,7 +1669,7 @@ namespace VelroLia
             if (isCnzzBR == 1)
             {
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSitePR(siteId, siteDomain, "cnzzbaidu");
-                value_cnzzBR(intRank[0], intRank[1]);
+                this.Invoke(new MethodInvoker(delegate { value_cnzzBR(intRank[0], intRank[1]); }));
             }
         }
 
@@ -1681,7 +1681,7 @@ namespace VelroLia
             if (isPR == 1)
             {
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSitePR(siteId, siteDomain, "google");
-                value_PR(intRank[0], intRank[1]);
+                this.Invoke(new MethodInvoker(delegate { value_PR(intRank[0], intRank[1]); }));
             }
         }
 
@@ -1693,7 +1693,7 @@ namespace VelroLia
             if (isSR == 1)
             {
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSitePR(siteId, siteDomain, "sogou");
-                value_SR(intRank[0], intRank[1]);
+                this.Invoke(new MethodInvoker(delegate { value_SR(intRank[0], intRank[1]); }));
             }
         }
 
@@ -1704,9 +1704,9 @@ namespace VelroLia
         {
             if (isAlexa == 1)
             {
-                value_wait("alexaRank");
+                this.Invoke(new MethodInvoker(delegate { value_wait("alexaRank"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteRank(siteId, siteDomain, "alexa");
-                value_alexa(Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_alexa(Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1717,9 +1717,9 @@ namespace VelroLia
         {
             if (isAlexaChina == 1)
             {
-                value_wait("alexaChinaRank");
+                this.Invoke(new MethodInvoker(delegate { value_wait("alexaChinaRank"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteRank(siteId, siteDomain, "alexaChina");
-                value_alexaChina(Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_alexaChina(Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1730,9 +1730,9 @@ namespace VelroLia
         {
             if (isChinaRank == 1)
             {
-                value_wait("chinaRank");
+                this.Invoke(new MethodInvoker(delegate { value_wait("chinaRank"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteRank(siteId, siteDomain, "china");
-                value_chinaRank(Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_chinaRank(Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1743,9 +1743,9 @@ namespace VelroLia
         {
             if (isBaidu == 1)
             {
-                value_wait("baiduDate");
+                this.Invoke(new MethodInvoker(delegate { value_wait("baiduDate"); }));
                 string[] strDate = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteDate(siteId, siteDomain, "baidu");
-                value_baiduDate(strDate[0], Convert.ToInt32(strDate[1]), Convert.ToInt32(strDate[2]));
+                this.Invoke(new MethodInvoker(delegate { value_baiduDate(strDate[0], Convert.ToInt32(strDate[1]), Convert.ToInt32(strDate[2])); }));
             }
         }
 
@@ -1756,9 +1756,9 @@ namespace VelroLia
         {
             if (isBaidu == 1)
             {
-                value_wait("baiduNum");
+                this.Invoke(new MethodInvoker(delegate { value_wait("baiduNum"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "baidu", 1);
-                value_baidu("baiduNum", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_baidu("baiduNum", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1769,9 +1769,9 @@ namespace VelroLia
         {
             if (isBaidu == 1)
             {
-                value_wait("baiduNum2");
+                this.Invoke(new MethodInvoker(delegate { value_wait("baiduNum2"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "baidu", 2);
-                value_baidu("baiduNum2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_baidu("baiduNum2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1782,9 +1782,9 @@ namespace VelroLia
         {
             if (isBaidu == 1)
             {
-                value_wait("baiduDay");
+                this.Invoke(new MethodInvoker(delegate { value_wait("baiduDay"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "baidu", 10);
-                value_baidu("baiduDay", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_baidu("baiduDay", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1795,9 +1795,9 @@ namespace VelroLia
         {
             if (isBaidu == 1)
             {
-                value_wait("baiduWeek");
+                this.Invoke(new MethodInvoker(delegate { value_wait("baiduWeek"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "baidu", 20);
-                value_baidu("baiduWeek", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_baidu("baiduWeek", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1808,9 +1808,9 @@ namespace VelroLia
         {
             if (isBaidu == 1)
             {
-                value_wait("baiduMonth");
+                this.Invoke(new MethodInvoker(delegate { value_wait("baiduMonth"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "baidu", 30);
-                value_baidu("baiduMonth", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_baidu("baiduMonth", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1821,9 +1821,9 @@ namespace VelroLia
         {
             if (isGoogle == 1)
             {
-                value_wait("googleNum");
+                this.Invoke(new MethodInvoker(delegate { value_wait("googleNum"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "google", 1);
-                value_google("googleNum", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_google("googleNum", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1834,9 +1834,9 @@ namespace VelroLia
         {
             if (isGoogle == 1)
             {
-                value_wait("googleNum2");
+                this.Invoke(new MethodInvoker(delegate { value_wait("googleNum2"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "google", 2);
-                value_google("googleNum2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_google("googleNum2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1847,9 +1847,9 @@ namespace VelroLia
         {
             if (isGoogle == 1)
             {
-                value_wait("googleDay");
+                this.Invoke(new MethodInvoker(delegate { value_wait("googleDay"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "google", 10);
-                value_google("googleDay", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_google("googleDay", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1860,9 +1860,9 @@ namespace VelroLia
         {
             if (isGoogle == 1)
             {
-                value_wait("googleWeek");
+                this.Invoke(new MethodInvoker(delegate { value_wait("googleWeek"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "google", 20);
-                value_google("googleWeek", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_google("googleWeek", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1873,9 +1873,9 @@ namespace VelroLia
         {
             if (isGoogle == 1)
             {
-                value_wait("googleMonth");
+                this.Invoke(new MethodInvoker(delegate { value_wait("googleMonth"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "google", 30);
-                value_google("googleMonth", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_google("googleMonth", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1886,9 +1886,9 @@ namespace VelroLia
         {
             if (isSogou == 1)
             {
-                value_wait("sogouNum");
+                this.Invoke(new MethodInvoker(delegate { value_wait("sogouNum"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "sogou", 1);
-                value_sogou("sogouNum", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_sogou("sogouNum", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1899,9 +1899,9 @@ namespace VelroLia
         {
             if (isSogou == 1)
             {
-                value_wait("sogouNum2");
+                this.Invoke(new MethodInvoker(delegate { value_wait("sogouNum2"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "sogou", 2);
-                value_sogou("sogouNum2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_sogou("sogouNum2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1912,9 +1912,9 @@ namespace VelroLia
         {
             if (isSo360 == 1)
             {
-                value_wait("so360Score");
+                this.Invoke(new MethodInvoker(delegate { value_wait("so360Score"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteScore(siteId, siteDomain, "360");
-                value_so360Score(Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_so360Score(Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1925,9 +1925,9 @@ namespace VelroLia
         {
             if (isSo360 == 1)
             {
-                value_wait("so360Num");
+                this.Invoke(new MethodInvoker(delegate { value_wait("so360Num"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "so360", 1);
-                value_so360("so360Num", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_so360("so360Num", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1938,9 +1938,9 @@ namespace VelroLia
         {
             if (isSo360 == 1)
             {
-                value_wait("so360Num2");
+                this.Invoke(new MethodInvoker(delegate { value_wait("so360Num2"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "so360", 2);
-                value_so360("so360Num2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_so360("so360Num2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1951,9 +1951,9 @@ namespace VelroLia
         {
             if (isSoso == 1)
             {
-                value_wait("sosoNum");
+                this.Invoke(new MethodInvoker(delegate { value_wait("sosoNum"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "soso", 1);
-                value_soso("sosoNum", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_soso("sosoNum", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
@@ -1964,9 +1964,9 @@ namespace VelroLia
         {
             if (isSoso == 1)
             {
-                value_wait("sosoNum2");
+                this.Invoke(new MethodInvoker(delegate { value_wait("sosoNum2"); }));
                 int[] intRank = global::VelroLia.App_Code.Common.seoInfo.seoInfo.GetSiteNum(siteId, siteDomain, "soso", 2);
-                value_soso("sosoNum2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1]));
+                this.Invoke(new MethodInvoker(delegate { value_soso("sosoNum2", Convert.ToInt32(intRank[0]), Convert.ToInt32(intRank[1])); }));
             }
         }
 
