@@ -22,6 +22,7 @@ public class DatabaseTests
         Assert.Equal(0, Convert.ToInt32(row["DM_PRdiff"]));
         Assert.Null(db.GetDataRow("select * from OT_domain where DM_ID=99"));
         Assert.Null(db.GetDataTable("select * from OT_pr"));
+        Assert.Equal(0, db.GetDataId("OT_pr", "PR_ID"));
     }
 
     [Fact]

@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DataLayer.AccDatabase;
@@ -52,10 +54,32 @@ public class FormsTests
             Assert.Equal(new[] { "4321", "25", "520", "230", "15", "9" },
                 Texts(form, "SeoInfoBox1", "alexaChinaRank", "baiduNum2", "googleNum", "sogouNum", "so360Num2", "sosoNum2"));
 
-            Sites.Serve("example.com alexa=12000 baiduNum=1300", "example.org googleNum=500");
+            Sites.Serve("example.com alexa=12000 baiduNum=1300 360Score=95", "example.org googleNum=500");
             Refresh(form);
             Assert.Equal(new[] { "12000", "↑345", "1300", "↑70", "0" }, Texts(form, "SeoInfoBox2", "alexaRank", "alexaRankDiff", "baiduNum", "baiduNumDiff", "googleDay"));
+            // The safety score's colour follows the score, not its change.
+            Assert.Equal(Color.Green, Find<Label>(form.Controls.Find("SeoInfoBox2", true)[0], "so360Score").ForeColor);
             Assert.Equal(new[] { "500", "↓20" }, Texts(form, "SeoInfoBox1", "googleNum", "googleNumDiff"));
+        }
+    }
+
+    [Fact]
+    public void WithOneEngineOnEachSiteIsFetchedInItsTurn()
+    {
+        db.ExecuteSQL("update OT_system set SYS_seo_aizhanBR=0,SYS_seo_cnzzBR=0,SYS_seo_PR=0,SYS_seo_SR=0,SYS_seo_alexaChina=0,SYS_seo_chinaRank=0,"
+            + "SYS_seo_baidu=0,SYS_seo_google=0,SYS_seo_so360=0,SYS_seo_sogou=0,SYS_seo_soso=0");
+        db.ExecuteSQL("insert into OT_domain (DM_name,DM_domain,DM_rank) values('Com','example.com',1)");
+        db.ExecuteSQL("insert into OT_domain (DM_name,DM_domain,DM_rank) values('Org','example.org',2)");
+        db.ExecuteSQL("insert into OT_domain (DM_name,DM_domain,DM_rank) values('Net','example.net',3)");
+        Sites.Serve("example.com alexa=111", "example.org alexa=222", "example.net alexa=333");
+        using (batchSeoInfo form = new batchSeoInfo())
+        {
+            form.Show();
+            for (int run = 0; run < 5; run++)
+            {
+                Refresh(form);
+                Assert.Equal(new[] { "111", "222", "333" }, new[] { 1, 2, 3 }.Select(id => Texts(form, "SeoInfoBox" + id, "alexaRank")[0]));
+            }
         }
     }
 

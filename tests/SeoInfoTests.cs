@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using DataLayer.AccDatabase;
 using VelroLia.App_Code.Common.seoInfo;
 using Xunit;
@@ -33,6 +34,22 @@ public class SeoInfoTests
         Assert.Equal(2, db.GetDataTable("select * from OT_pr where PR_type=20 and PR_domainId=1").Rows.Count);
         Assert.Equal("-345", db.GetDataRow("select top 1 RN_numDiff from OT_rank where RN_type=1 order by RN_ID DESC")[0].ToString());
         Assert.Equal("1200", db.GetDataRow("select top 1 NUM_num from OT_num where NUM_type=10 and NUM_mode=1 order by NUM_ID DESC")[0].ToString());
+
+        // Unchanged later on the same day: the day's difference stays.
+        System.Threading.Thread.Sleep(1100);
+        Assert.Equal(new[] { 7, 2 }, seoInfo.GetSitePR(1, "example.com", "google"));
+        Assert.Equal(new[] { 12000, -345 }, seoInfo.GetSiteRank(1, "example.com", "alexa"));
+        Assert.Equal(new[] { 1200, -30 }, seoInfo.GetSiteNum(1, "example.com", "baidu", 1));
+    }
+
+    [Fact]
+    public void SeveralLinksToOneOutboundDomainCountOnce()
+    {
+        Sites.Serve("example.org PR=5");
+        string page = "<a href=\"http://a.com/1\">A</a><a href=\"http://a.com/2\">B</a><a href=\"http://example.com/\">Us</a>"
+            + "<a href=\"http://example.com/x\">Us again</a><a href=\"http://mine.org/\">Home</a>";
+        Assert.Equal(2, seoInfo.LinkMarkNum(page, "mine.org"));
+        Assert.Equal(new[] { "2", "2", "Us" }, seoInfo.LinkMarkNumAndInfo(1, "example.com", page, "mine.org", "http://mine.org/").Take(3));
     }
 
     [Fact]

@@ -1633,11 +1633,11 @@ namespace VelroLia
             if (isSo360 == 1)
             {
                 ((Label)this.Controls.Find("so360Score", true)[0]).Text = nowNum + "/100";
-                if (diffNum >= 90)
+                if (nowNum >= 90)
                 {
                     ((Label)this.Controls.Find("so360Score", true)[0]).ForeColor = System.Drawing.Color.Green;
                 }
-                else if (diffNum < 60)
+                else if (nowNum < 60)
                 {
                     ((Label)this.Controls.Find("so360Score", true)[0]).ForeColor = System.Drawing.Color.Red;
                 }

@@ -183,6 +183,15 @@ namespace VelroLia {
             // All seven workers read currSiteId rather than taking it as an argument, so it must
             // be set before any of them starts.
             currSiteId = Convert.ToInt32(siteArr[currSiteNum]);
+            // Every flag is set before any worker starts, so a worker that ends at once does not
+            // find the others' flags still clear and move on to the next site early.
+            thread1RunState = true;
+            thread2RunState = true;
+            thread3RunState = true;
+            thread4RunState = true;
+            thread5RunState = true;
+            thread6RunState = true;
+            thread7RunState = true;
 
             //站点pr,sr,百度权重,异步获取数据
             thread1 = new System.Threading.Thread(siteRankData);
@@ -213,9 +222,12 @@ namespace VelroLia {
         public void CheckThreadState() {
             // Only the worker that finds all seven flags cleared moves on to the next site. Each
             // worker clears its own flag before calling here, so the site advances once the last
-            // of the seven finishes.
-            if (!thread1RunState && !thread2RunState && !thread3RunState && !thread4RunState && !thread5RunState && !thread6RunState && !thread7RunState) {
-                LoadNextSiteInfo();
+            // of the seven finishes. The lock keeps two workers that finish together from both
+            // moving on: the second one finds the flags that the first one's next site set.
+            lock (siteArr) {
+                if (!thread1RunState && !thread2RunState && !thread3RunState && !thread4RunState && !thread5RunState && !thread6RunState && !thread7RunState) {
+                    LoadNextSiteInfo();
+                }
             }
         }
         public void SiteAllWait() {
@@ -228,7 +240,7 @@ namespace VelroLia {
 
         //站点pr,sr,百度权重,异步获取数据
         private void siteRankData() {
-            // The flag is set inside the worker, so it is true only while this body runs.
+            // The flag is set again inside the worker; it is cleared when this body ends.
             // FormClosing reads these flags to decide whether to ask before closing.
             thread1RunState = true;
             (this.Controls.Find("SeoInfoBox" + currSiteId, true)[0] as Box_SeoInfo).get_aizhanBR();

@@ -19,6 +19,8 @@ namespace VelroLia
 		private void sysForm_Load(object sender, System.EventArgs e)
 		{
 			this.LoadSysData();
+			// The loading writes are not the user's changes.
+			this.retResult = false;
 		}
 
 		/// <summary>
@@ -48,7 +50,7 @@ namespace VelroLia
 			if (null != ret)
 			{
 				// Setting Text fires second_TextChanged, which writes the value back and sets
-				// retResult, so merely opening the dialog reports a change.
+				// retResult; sysForm_Load clears it again.
 				this.second_baidu.Text = ret["SYS_second_baidu"].ToString();
 				this.second_google.Text = ret["SYS_second_google"].ToString();
 				this.second_so360.Text = ret["SYS_second_so360"].ToString();

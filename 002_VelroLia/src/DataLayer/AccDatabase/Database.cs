@@ -100,9 +100,14 @@ namespace DataLayer.AccDatabase
 
             OleDbDataAdapter da = new OleDbDataAdapter(sqlStr, conn);
             DataSet ds = new DataSet();
-            da.Fill(ds);
-
-            this.Close();
+            try
+            {
+                da.Fill(ds);
+            }
+            finally
+            {
+                this.Close();
+            }
             return ds;
         }
         /// <summary>
@@ -180,6 +185,7 @@ namespace DataLayer.AccDatabase
             catch
             {
                 rowCnt = -2;
+                this.Close();
             }
             return rowCnt;
         }
@@ -365,7 +371,11 @@ namespace DataLayer.AccDatabase
             //判断ds是否为空为空返回false
             if (ds == null) return false;
 
-            if (ds.Tables[0].Rows.Count <= 0) return false;
+            if (ds.Tables[0].Rows.Count <= 0)
+            {
+                Close();
+                return false;
+            }
             DataRow Row = ds.Tables[0].Rows[0];
             foreach (DictionaryEntry de in cols)
             {
@@ -389,7 +399,7 @@ namespace DataLayer.AccDatabase
         {
             DataRow rowinfo = this.GetDataRow("select top 1 " + tableCols + " from " + tableName + " order by " + tableCols + " DESC");
 
-            return Convert.ToInt32(rowinfo[0].ToString());
+            return rowinfo == null ? 0 : Convert.ToInt32(rowinfo[0].ToString());
         }
         /// <summary>
         /// 获取ID
@@ -402,7 +412,7 @@ namespace DataLayer.AccDatabase
         {
             DataRow rowinfo = this.GetDataRow("select top 1 " + tableCols + " from " + tableName + " " + whereStr + " order by " + tableCols + " DESC");
 
-            return Convert.ToInt32(rowinfo[0].ToString());
+            return rowinfo == null ? 0 : Convert.ToInt32(rowinfo[0].ToString());
         }
 
 

@@ -123,11 +123,10 @@ namespace VelroLia.App_Code.Common.seoInfo
                 }
                 else
                 {
-                    // Two seconds-precision timestamps are compared here. Only if the current
-                    // second matches the stored reading's time is the stored diff re-read from
-                    // OT_domain. Otherwise the diff resets to 0 and no history row is added,
-                    // because the value did not change.
-                    if (timeNow == perDateTime)
+                    // Calendar days are compared here. A repeat reading on the day of the stored
+                    // reading re-reads the stored diff from OT_domain. On a later day the diff
+                    // resets to 0, and no history row is added, because the value did not change.
+                    if (timeNow.Date == perDateTime.Date)
                     {
                         PR_diff = System.Convert.ToInt32(db.GetDataRow("select DM_" + fieldName + "Diff from OT_domain where DM_ID=" + domainId + "")[0].ToString());
                     }
@@ -239,7 +238,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 }
                 else
                 {
-                    if (timeNow == perDateTime)
+                    if (timeNow.Date == perDateTime.Date)
                     {
                         diffNum = System.Convert.ToInt32(db.GetDataRow("select DM_" + robotStr + "DateDiff from OT_domain where DM_ID=" + domainId + "")[0].ToString());
                     }
@@ -439,7 +438,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                     }
                     else
                     {
-                        if (timeNow == perDateTime)
+                        if (timeNow.Date == perDateTime.Date)
                         {
                             webRankDiff = System.Convert.ToInt32(db.GetDataRow("select DM_" + robotStr + "RankDiff from OT_domain where DM_ID=" + domainId + "")[0].ToString());
                         }
@@ -455,8 +454,9 @@ namespace VelroLia.App_Code.Common.seoInfo
                     // A rank read where no earlier reading existed, or where the earlier reading
                     // was 0, is reported with a diff of -1 rather than the arithmetic difference,
                     // so callers can tell a first-time rank from a real change; this overrides
-                    // whatever the block above computed.
-                    if (perNum == 0 && webNum > 0)
+                    // whatever the block above computed. A repeat on the same day keeps the
+                    // stored diff, which equals the rank only when the earlier reading was 0.
+                    if ((perNum == 0 || webRankDiff == webNum) && webNum > 0)
                     {
                         webRankDiff = -1;
                     }
@@ -692,7 +692,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                     }
                     else
                     {
-                        if (timeNow == perDateTime)
+                        if (timeNow.Date == perDateTime.Date)
                         {
                             webNumDiff = System.Convert.ToInt32(db.GetDataRow("select DM_" + robotStr + dataField + "Diff from OT_domain where DM_ID=" + domainId + "")[0].ToString());
                         }
@@ -808,9 +808,14 @@ namespace VelroLia.App_Code.Common.seoInfo
                     }
                     if (startNum != -1)
                     {
-                        int endNum = webContentTmp.IndexOf("<p id=\"page\"");
+                        int endNum = webContentTmp.IndexOf("<p id=\"page\"", startNum);
+                        if (endNum == -1)
+                        {
+                            endNum = webContentTmp.Length;
+                        }
 
-                        // The slice runs from the start marker to the pager marker. Splitting on
+                        // The slice runs from the start marker to the pager marker, or to the end
+                        // of the page when it has no pager (few results). Splitting on
                         // the snapshot link text gives one segment per result, so the index plus 1
                         // is the result's position. Example: a match in the third segment gives
                         // rank 3.
@@ -866,10 +871,10 @@ namespace VelroLia.App_Code.Common.seoInfo
                     }
                     else
                     {
-                        if (timeNow == perDateTime)
+                        if (timeNow.Date == perDateTime.Date)
                         {
                             // Reads the diff of the newest stored row. This happens only when the
-                            // date is unchanged and the current second equals that row's time.
+                            // date is unchanged and that row was written today.
                             webDateDiff = function.function.ToInt(db.GetDataRow("select LB_dateDiff from OT_linkBaidu where LB_domainId=" + domainId + " and LB_domain=" + db.StringStr(domainStr) + " order by LB_ID DESC")[0].ToString());
                         }
                         else
@@ -988,6 +993,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                     if (linkStrName.IndexOf("|" + linkDomain + "|") == -1)
                     {
                         num++;
+                        linkStrName = linkStrName + "|" + linkDomain + "|";
                     }
                 }
             }
@@ -1039,8 +1045,9 @@ namespace VelroLia.App_Code.Common.seoInfo
                     if (linkStrName.IndexOf("|" + linkDomainTmp + "|") == -1)
                     {
                         linkNumAll++;        //外链数增加
+                        linkStrName = linkStrName + "|" + linkDomainTmp + "|";
 
-                        // If several links point to domain, the last one seen provides the anchor
+                        // If several links point to domain, the first one seen provides the anchor
                         // text and html.
                         if (linkUrlTmp.IndexOf("http://" + domain) != -1)
                         {
@@ -1094,9 +1101,8 @@ namespace VelroLia.App_Code.Common.seoInfo
                         bool havebaidu = false;
                         bool havegoogle = false;
                         bool haveDisallow = false;
-                        // Only CRLF line breaks split the file. A file with bare LF line breaks
-                        // stays a single line.
-                        string[] robotsStrArray = Regex.Split(robotsStr, "\r\n", RegexOptions.IgnoreCase);
+                        // CRLF and bare LF line breaks both split the file.
+                        string[] robotsStrArray = Regex.Split(robotsStr, "\r?\n", RegexOptions.IgnoreCase);
 
                         foreach (string str1 in robotsStrArray)
                         {
@@ -1104,20 +1110,20 @@ namespace VelroLia.App_Code.Common.seoInfo
                             {
                                 haveDisallow = true;
                             }
-                            else if (robotsStr.IndexOf("user-agent:") != -1)
+                            else if (str1.IndexOf("user-agent:") != -1)
                             {
-                                if (robotsStr.IndexOf("*") != -1)
+                                if (str1.IndexOf("*") != -1)
                                 {
                                     havebaidu = true;
                                     havegoogle = true;
                                 }
                                 else
                                 {
-                                    if (robotsStr.IndexOf("baidu") != -1)
+                                    if (str1.IndexOf("baidu") != -1)
                                     {
                                         havebaidu = true;
                                     }
-                                    if (robotsStr.IndexOf("google") != -1)
+                                    if (str1.IndexOf("google") != -1)
                                     {
                                         havegoogle = true;
                                     }
