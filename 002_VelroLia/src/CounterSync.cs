@@ -67,7 +67,7 @@ internal sealed class CounterSync {
             difference = currentCount - storedCount;
             data.ExecuteSQL(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
             data.ExecuteSQL(StringResolver.GetString(1663051373) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
-        } else if (now == storedDate) {
+        } else if (now.Date == storedDate.Date) {
             difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + tableName + StringResolver.GetString(1663051482) + onlineId)[0].ToString());
         } else {
             difference = 0;
@@ -123,7 +123,7 @@ internal sealed class CounterSync {
             difference = ContextBase.DateDiff(currentValue, storedValue);
             data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051676) + data.StringStr(currentValue) + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + onlineId);
             data.ExecuteSQL(StringResolver.GetString(1663051696) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050761) + data.StringStr(currentValue) + StringResolver.GetString(1663050768) + difference + StringResolver.GetString(1663052120));
-        } else if (now == storedDate) {
+        } else if (now.Date == storedDate.Date) {
             difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + recordType + StringResolver.GetString(1663050791) + onlineId)[0].ToString());
         } else {
             difference = 0;
@@ -233,13 +233,13 @@ internal sealed class CounterSync {
             difference = currentCount - storedCount;
             data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663056879) + currentCount + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + onlineId);
             data.ExecuteSQL(StringResolver.GetString(1663056771) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
-        } else if (now == storedDate) {
+        } else if (now.Date == storedDate.Date) {
             difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + onlineType + StringResolver.GetString(1663055953) + onlineId)[0].ToString());
         } else {
             difference = 0;
             data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + onlineId);
         }
-        if (storedCount == 0 && currentCount > 0) {
+        if ((storedCount == 0 || difference == currentCount) && currentCount > 0) {
             difference = -1;
         }
         return new int[] { currentCount, difference };
@@ -383,7 +383,7 @@ internal sealed class CounterSync {
             difference = currentCount - storedCount;
             data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + tablePart + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + recordType + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
             data.ExecuteSQL(StringResolver.GetString(1663057802) + onlineType + StringResolver.GetString(1663050458) + mode + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
-        } else if (now == storedDate) {
+        } else if (now.Date == storedDate.Date) {
             difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + recordType + tablePart + StringResolver.GetString(1663051482) + onlineId)[0].ToString());
         } else {
             difference = 0;
@@ -443,7 +443,10 @@ internal sealed class CounterSync {
             listStart = -1;
         }
         if (listStart != -1) {
-            int listEnd = cleaned.IndexOf(StringResolver.GetString(1663057156));
+            int listEnd = cleaned.IndexOf(StringResolver.GetString(1663057156), listStart);
+            if (listEnd == -1) {
+                listEnd = cleaned.Length;
+            }
             string list = cleaned.Substring(listStart, listEnd - listStart);
             string[] items = ContextBase.SplitString(list, StringResolver.GetString(1663057169));
             for (int i = 0; i < items.Length; i++) {
@@ -470,7 +473,7 @@ internal sealed class CounterSync {
         int valueDifference;
         if (currentValue != storedValue) {
             valueDifference = ContextBase.DateDiff(currentValue, storedValue);
-        } else if (now == storedDate) {
+        } else if (now.Date == storedDate.Date) {
             valueDifference = ContextBase.ToInt(data.GetDataRow(StringResolver.GetString(1663057375) + onlineId + StringResolver.GetString(1663057089) + data.StringStr(recordId) + StringResolver.GetString(1663057115))[0].ToString());
         } else {
             valueDifference = 0;
@@ -541,6 +544,7 @@ internal sealed class CounterSync {
             }
             if (outer.IndexOf(StringResolver.GetString(1663054495)) != -1 && outer.IndexOf(StringResolver.GetString(1663054495) + excludedKey) == -1 && seen.IndexOf(StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112)) == -1) {
                 count++;
+                seen = seen + StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112);
             }
         }
         return count;
@@ -566,6 +570,7 @@ internal sealed class CounterSync {
             }
             if (outer.IndexOf(StringResolver.GetString(1663054495)) != -1 && outer.IndexOf(StringResolver.GetString(1663054495) + excludedKey) == -1 && seen.IndexOf(StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112)) == -1) {
                 count++;
+                seen = seen + StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112);
                 if (outer.IndexOf(StringResolver.GetString(1663054495) + recordKey) != -1) {
                     string inner = match.Groups[StringResolver.GetString(1663054468)].Value;
                     matchedText = match.Value;
@@ -597,15 +602,15 @@ internal sealed class CounterSync {
                 foreach (string part in parts) {
                     if (part == StringResolver.GetString(1663054740)) {
                         foundEnd = true;
-                    } else if (details.IndexOf(StringResolver.GetString(1663054726)) != -1) {
-                        if (details.IndexOf(StringResolver.GetString(1663054755)) != -1) {
+                    } else if (part.IndexOf(StringResolver.GetString(1663054726)) != -1) {
+                        if (part.IndexOf(StringResolver.GetString(1663054755)) != -1) {
                             hasFirstMarker = true;
                             hasSecondMarker = true;
                         } else {
-                            if (details.IndexOf(StringResolver.GetString(1663053726)) != -1) {
+                            if (part.IndexOf(StringResolver.GetString(1663053726)) != -1) {
                                 hasFirstMarker = true;
                             }
-                            if (details.IndexOf(StringResolver.GetString(1663053707)) != -1) {
+                            if (part.IndexOf(StringResolver.GetString(1663053707)) != -1) {
                                 hasSecondMarker = true;
                             }
                         }

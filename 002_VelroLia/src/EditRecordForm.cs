@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -34,9 +35,9 @@ public sealed class EditRecordForm : Form
 			this.orderTextBox.Text = dataRow[StringResolver.GetString(1663063535)].ToString();
 			return;
 		}
-		// When no row matches the id, the dialog is hidden with empty fields.
+		// When no row matches the id, the dialog closes as soon as it is shown, reporting Cancel.
 		MessageBox.Show(StringResolver.GetString(1663085309));
-		this.Hide();
+		base.Load += delegate { base.Close(); };
 	}
 
 	private void EditRecordForm_Load(object sender, EventArgs e)
@@ -85,11 +86,11 @@ public sealed class EditRecordForm : Form
 		url = url.Replace(StringResolver.GetString(1663054495), string.Empty).Replace(StringResolver.GetString(1663049969), string.Empty).ToLower();
 		OleDbDataAccess dataAccess = new OleDbDataAccess();
 		// Text that cannot be parsed becomes -1, which is then replaced by a value read from the
-		// database plus 10, the same step the new-record constructor uses.
+		// database plus 10, the same step the new-record constructor uses; with no row that is 10.
 		int order = ContextBase.ToInt(this.orderTextBox.Text, -1);
 
 		if (order == -1) {
-		    order = ContextBase.ToInt(dataAccess.GetDataRow(StringResolver.GetString(1663064918))[0].ToString()) + 10;
+		    order = ContextBase.ToInt(dataAccess.GetDataRow(StringResolver.GetString(1663064918))?[0].ToString()) + 10;
 		}
 
 		if(this.recordId > 0) {
@@ -101,20 +102,21 @@ public sealed class EditRecordForm : Form
 			// The stored address is compared with the normalised one; a difference only in case or
 			// in the stripped parts still counts as unchanged. Answering No keeps the old data and
 			// still saves the record.
+			ArrayList statements = new ArrayList();
 			if (dataRow[StringResolver.GetString(1663054976)].ToString() != url && MessageBox.Show(StringResolver.GetString(1663085429), StringResolver.GetString(1663085510), MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
-				// These four deletes run before the update and are not rolled back if the update
-				// then fails, so the collected data can be gone while the record keeps its old
-				// address.
-				dataAccess.ExecuteSQL(StringResolver.GetString(1663059036) + this.recordId);
-				dataAccess.ExecuteSQL(StringResolver.GetString(1663058959) + this.recordId);
-				dataAccess.ExecuteSQL(StringResolver.GetString(1663058994) + this.recordId);
-				dataAccess.ExecuteSQL(StringResolver.GetString(1663059175) + this.recordId);
+				// These four deletes run in one transaction with the update, so a failed update
+				// rolls them back and the collected data stays with the old address.
+				statements.Add(StringResolver.GetString(1663059036) + this.recordId);
+				statements.Add(StringResolver.GetString(1663058959) + this.recordId);
+				statements.Add(StringResolver.GetString(1663058994) + this.recordId);
+				statements.Add(StringResolver.GetString(1663059175) + this.recordId);
 			}
+			statements.Add(StringResolver.GetString(1663085533) + dataAccess.StringStr(name) + StringResolver.GetString(1663085561) + dataAccess.StringStr(url) + StringResolver.GetString(1663085463) + order + StringResolver.GetString(1663051345) + this.recordId);
 
-			// Exactly one affected row counts as success; zero or several rows are reported as
-			// failure and the dialog stays open.
-			if (dataAccess.ExecuteSQL(StringResolver.GetString(1663085533) + dataAccess.StringStr(name) + StringResolver.GetString(1663085561) + dataAccess.StringStr(url) + StringResolver.GetString(1663085463) + order + StringResolver.GetString(1663051345) + this.recordId) == 1)
+			// A failed statement rolls the whole transaction back and is reported as failure; the
+			// dialog stays open.
+			if (dataAccess.ExecuteSQL(statements))
 			{
 				MessageBox.Show(StringResolver.GetString(1663085479));
 				this.saved = true;

@@ -1082,9 +1082,18 @@ public sealed class MainForm : Form {
             MessageBox.Show(string.Concat(StringResolver.GetString(1663064776), existing[StringResolver.GetString(1663055102)], StringResolver.GetString(1663064823)));
             return;
         }
+        // As when switching projects, running workers are stopped only if the user agrees.
+        if (this.curProjectID > 0 && this.IsAnyTaskRunning())
+        {
+            if (MessageBox.Show(StringResolver.GetString(1663064103), StringResolver.GetString(1663064296), MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+            this.StopAllWorkers();
+        }
         // The new project's sort value is the current maximum plus 10. For example, a maximum of
-        // 40 gives 50, which leaves gaps for reordering.
-        int result = db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663064726), db.StringStr(keyword), StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663050458), ContextBase.ToInt(db.GetDataRow(StringResolver.GetString(1663064918))[0].ToString()) + 10, StringResolver.GetString(1663052120) }));
+        // 40 gives 50, which leaves gaps for reordering; with no project it is 10.
+        int result = db.ExecuteSQL(string.Concat(new object[] { StringResolver.GetString(1663064726), db.StringStr(keyword), StringResolver.GetString(1663050458), db.StringStr(keyword), StringResolver.GetString(1663050458), ContextBase.ToInt(db.GetDataRow(StringResolver.GetString(1663064918))?[0].ToString()) + 10, StringResolver.GetString(1663052120) }));
         // Exactly one affected row means the insert succeeded. The id is then read back with a
         // separate query.
         if (result == 1)
@@ -2026,7 +2035,8 @@ public sealed class MainForm : Form {
         {
             this.ShowProject(Convert.ToInt32(row[StringResolver.GetString(1663055082)].ToString()), row[StringResolver.GetString(1663055102)].ToString(), row[StringResolver.GetString(1663054976)].ToString());
             // A stored list of three characters or fewer is treated as empty, so the grid is left
-            // as it is and keywords are not refreshed.
+            // as it is and no keywords are checked.
+            this.keywordCount = 0;
             if (row[StringResolver.GetString(1663044510)].ToString().Length > 3)
             {
                 this.FindKeywordGrid(projectId).LoadRows(row[StringResolver.GetString(1663044524)].ToString(), row[StringResolver.GetString(1663044510)].ToString());
@@ -2211,10 +2221,13 @@ public sealed class MainForm : Form {
                 }
                 if (begin != -1)
                 {
-                    int end = html.IndexOf(StringResolver.GetString(1663057156));
-                    // The results block runs from the start marker to the end marker. If the end
-                    // marker is missing or comes before the start, Substring throws and the method
-                    // returns -1.
+                    int end = html.IndexOf(StringResolver.GetString(1663057156), begin);
+                    // The results block runs from the start marker to the end marker, or to the
+                    // end of the page when the end marker does not follow the start.
+                    if (end == -1)
+                    {
+                        end = html.Length;
+                    }
                     string block = html.Substring(begin, end - begin);
                     string[] items = ContextBase.SplitString(block, StringResolver.GetString(1663057169));
                     position = MatchIndex(StringResolver.GetString(1663053726), items, siteUrl);
@@ -2307,11 +2320,12 @@ public sealed class MainForm : Form {
                 {
                     begin = -1;
                 }
-                // A page without the start marker or without the site URL ends the loop, and the
-                // value is returned with the pages already counted.
+                // A page without the start marker or without the site URL counts as a page
+                // without a match, and the next page is checked.
                 if (begin == -1)
                 {
-                    break;
+                    rank += 10;
+                    continue;
                 }
                 int end = html.IndexOf(StringResolver.GetString(1663062126));
                 string block = html.Substring(begin, end - begin);
@@ -2369,7 +2383,8 @@ public sealed class MainForm : Form {
                 {
                     if (html.IndexOf(StringResolver.GetString(1663062240)) == -1)
                     {
-                        break;
+                        rank += 10;
+                        continue;
                     }
                     // The second marker is present, so -2 is returned. It passes the final range
                     // check, and SaveRankHistory stores it like any other rank.
@@ -2865,12 +2880,18 @@ public sealed class MainForm : Form {
 
     /// <summary>
     /// The tray icon is hidden first so that no icon is left behind. Close still raises
-    /// FormClosing, so the usual prompts apply unless _closeMode is 1.
+    /// FormClosing, so the usual prompts apply unless _closeMode is 1; when they keep the window
+    /// open, the tray icon comes back and nothing exits.
     /// </summary>
     private void menu_TrayExit_Click(object sender, EventArgs e)
     {
         this.notifyIcon1.Visible = false;
         this.Close();
+        if (!base.IsDisposed)
+        {
+            this.notifyIcon1.Visible = true;
+            return;
+        }
         base.Dispose();
         System.Windows.Forms.Application.Exit();
     }

@@ -505,6 +505,8 @@ public sealed class OptionsForm : System.Windows.Forms.Form
     private void OptionsForm_Load(object sender, EventArgs e)
     {
         this.SetValue();
+        // The loading writes are not the user's changes.
+        this.isChange = false;
     }
 
     /// <summary>
@@ -519,8 +521,8 @@ public sealed class OptionsForm : System.Windows.Forms.Form
     private void SetValue()
     {
         // Assigning Text below raises TextChanged, so loading writes every numeric value straight
-        // back and sets isChange. The checkboxes do not do this, because setting Checked in code
-        // does not raise Click.
+        // back and sets isChange, which Load then clears. The checkboxes do not do this, because
+        // setting Checked in code does not raise Click.
         DataRow dataRow = new OleDbDataAccess().GetDataRow(StringResolver.GetString(1663055492));
         // With no row, every control keeps the defaults from InitializeComponent.
         if (dataRow != null)

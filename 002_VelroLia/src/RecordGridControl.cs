@@ -352,9 +352,14 @@ using System.Text.RegularExpressions;   //for split()
             // unique for Controls.Find to return the right label.
             tableLayout.Controls.Clear();
             tableLayout.BackColor = System.Drawing.Color.Transparent;
-            // Input shorter than two characters leaves the table empty and skips the database load
-            // entirely.
-            if (strFullKeyword.Length < 2)  return;
+            // Input shorter than two characters leaves the table empty, with no rows to clear or
+            // check, and skips the database load entirely.
+            if (strFullKeyword.Length < 2)
+            {
+                ListKeyword = new string[0];
+                KeywordCount = 0;
+                return;
+            }
 
             ListKeyword = Regex.Split(strFullKeyword, StringResolver.GetString(1663054659), RegexOptions.IgnoreCase);
             
@@ -371,13 +376,13 @@ using System.Text.RegularExpressions;   //for split()
                 string keyword = ListKeyword[i];
 
                 // The lookup keys here must match the keys LoadFromDatabase adds; if that call
-                // returned early on a count mismatch, these entries are absent and the indexer
-                // yields null, so ToString throws.
-                string Kw_RankHistory = HashKeyword_Rank["Gx_Rank" + i].ToString();
-                string Kw_Def = HashKeyword_Rank["Yh_Rank" + i].ToString();
-                string Kw_Indexed = HashKeyword_Rank["Bd_Rank" + i].ToString();
-                string Kw_Pr02 = HashKeyword_Rank["Hx_Rank" + i].ToString();
-                string Kw_Visible = HashKeyword_Rank["Ws_Rank" + i].ToString();
+                // returned early on a count mismatch, these entries are absent, the indexer
+                // yields null and the cell stays empty.
+                string Kw_RankHistory = HashKeyword_Rank["Gx_Rank" + i]?.ToString();
+                string Kw_Def = HashKeyword_Rank["Yh_Rank" + i]?.ToString();
+                string Kw_Indexed = HashKeyword_Rank["Bd_Rank" + i]?.ToString();
+                string Kw_Pr02 = HashKeyword_Rank["Hx_Rank" + i]?.ToString();
+                string Kw_Visible = HashKeyword_Rank["Ws_Rank" + i]?.ToString();
 
 /////////////////////////////////////////////////////////////////////////
 

@@ -340,6 +340,8 @@ public sealed class ScoreboardControl : UserControl
 			if( note.IndexOf( StringResolver.GetString( 1663045325 ) ) != -1 )
 			{
 				lbl_note.Cursor = Cursors.Hand;
+				// Removed first, so a row shown again keeps one handler and a click opens one link.
+				lbl_note.Click -= new EventHandler( set_link );
 				lbl_note.Click += new EventHandler( set_link );
 				lbl_note.Tag = StringResolver.GetString( 1663054495 ) + ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + fine_i, true )[0] ).Text + StringResolver.GetString( 1663054824 );
 			}
@@ -483,10 +485,12 @@ public sealed class ScoreboardControl : UserControl
 	{
 		tbl_ot.Controls.Clear();
 		tbl_ot.BackColor = Color.Transparent;
-		// A connection shorter than 3 characters leaves the grid empty and keeps the previous
-		// ArrayConn and ArrayCount.
+		// A connection shorter than 3 characters leaves the grid empty, with no rows to clear or
+		// check.
 		if( connection.Length < 3 )
 		{
+			ArrayConn = new string[0];
+			ArrayCount = 0;
 			return;
 		}
 
@@ -499,7 +503,7 @@ public sealed class ScoreboardControl : UserControl
 
 		// Forced reload, so ArrayAll holds keys for every index before the lookups below. If the
 		// stored row count differs from ArrayCount, LoadRecords returns early and those keys may
-		// be absent.
+		// be absent; a missing value reads as null, shown as 0 or empty.
 		LoadRecords( mid, true );
 
 		for( int i = 0; i < ArrayCount; i++ )
@@ -515,14 +519,14 @@ public sealed class ScoreboardControl : UserControl
 			string explode_urla = linkdata[2];
 
 			// 値取得
-			string amount = ArrayAll[StringResolver.GetString( 1663053726 ) + i].ToString();
-			string stock = ArrayAll[StringResolver.GetString( 1663052894 ) + i].ToString();
-			string qt1 = ArrayAll[StringResolver.GetString( 1663052910 ) + i].ToString();
-			string qt2 = ArrayAll[StringResolver.GetString( 1663052926 ) + i].ToString();
-			string qt3 = ArrayAll[StringResolver.GetString( 1663052805 ) + i].ToString();
-			string product = ArrayAll[StringResolver.GetString( 1663052822 ) + i].ToString();
-			string national = ArrayAll[StringResolver.GetString( 1663045467 ) + i].ToString();
-			string national_r = ArrayAll[StringResolver.GetString( 1663052825 ) + i].ToString();
+			string amount = ArrayAll[StringResolver.GetString( 1663053726 ) + i]?.ToString();
+			string stock = ArrayAll[StringResolver.GetString( 1663052894 ) + i]?.ToString();
+			string qt1 = ArrayAll[StringResolver.GetString( 1663052910 ) + i]?.ToString();
+			string qt2 = ArrayAll[StringResolver.GetString( 1663052926 ) + i]?.ToString();
+			string qt3 = ArrayAll[StringResolver.GetString( 1663052805 ) + i]?.ToString();
+			string product = ArrayAll[StringResolver.GetString( 1663052822 ) + i]?.ToString();
+			string national = ArrayAll[StringResolver.GetString( 1663045467 ) + i]?.ToString();
+			string national_r = ArrayAll[StringResolver.GetString( 1663052825 ) + i]?.ToString();
 
 			// タイトル
 			Label lbl_title = new Label();
