@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Name-to-index maps that MainForm builds on first use and then reuses.
 /// </summary>
 internal static class Lookups {
-    public static Dictionary<string, int> KeyIndexMap2;
-    public static Dictionary<string, int> KeyIndexMap3;
-    public static Dictionary<string, int> KeyIndexMap4;
+    public static Dictionary<string, int> ItemKeyIndex;
+    public static Dictionary<string, int> TypeNameIndex;
+    public static Dictionary<string, int> TableKeyIndex;
 }

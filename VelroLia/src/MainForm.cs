@@ -1421,7 +1421,7 @@ public sealed class MainForm : Form {
         {
             // The name-to-index map is built once and cached on Lookups, then reused by every
             // later call.
-            if (Lookups.KeyIndexMap2 == null)
+            if (Lookups.ItemKeyIndex == null)
             {
                 Dictionary<string, int> map = new Dictionary<string, int>(25);
                 map.Add(StringResolver.GetString(1663052805), 0);
@@ -1449,10 +1449,10 @@ public sealed class MainForm : Form {
                 map.Add(StringResolver.GetString(1663042401), 22);
                 map.Add(StringResolver.GetString(1663042014), 23);
                 map.Add(StringResolver.GetString(1663041848), 24);
-                Lookups.KeyIndexMap2 = map;
+                Lookups.ItemKeyIndex = map;
             }
             int index;
-            if (Lookups.KeyIndexMap2.TryGetValue(key, out index))
+            if (Lookups.ItemKeyIndex.TryGetValue(key, out index))
             {
                 matched = true;
                 // Each case picks a history table key, an engine type code and, for one table, a
@@ -1669,7 +1669,7 @@ public sealed class MainForm : Form {
                 title = string.Concat(StateHolder.GetTypeName(parts[1]), StringResolver.GetString(1663052104), itemCaption, StringResolver.GetString(1663052120));
                 // Second cached map, built the same way. It translates a type name from the key
                 // into the codes 81, 82, 83 and 85 used by the links query, or into a rank type.
-                if (Lookups.KeyIndexMap3 == null)
+                if (Lookups.TypeNameIndex == null)
                 {
                     Dictionary<string, int> map = new Dictionary<string, int>(7);
                     map.Add(StringResolver.GetString(1663053726), 0);
@@ -1679,10 +1679,10 @@ public sealed class MainForm : Form {
                     map.Add(StringResolver.GetString(1663052926), 4);
                     map.Add(StringResolver.GetString(1663052805), 5);
                     map.Add(StringResolver.GetString(1663052822), 6);
-                    Lookups.KeyIndexMap3 = map;
+                    Lookups.TypeNameIndex = map;
                 }
                 int typeIndex;
-                if (Lookups.KeyIndexMap3.TryGetValue(parts[1], out typeIndex))
+                if (Lookups.TypeNameIndex.TryGetValue(parts[1], out typeIndex))
                 {
                     switch (typeIndex)
                     {
@@ -1760,7 +1760,7 @@ public sealed class MainForm : Form {
         {
             return;
         }
-        if (Lookups.KeyIndexMap4 == null)
+        if (Lookups.TableKeyIndex == null)
         {
             Dictionary<string, int> map = new Dictionary<string, int>(7);
             map.Add(StringResolver.GetString(1663064548), 0);
@@ -1770,10 +1770,10 @@ public sealed class MainForm : Form {
             map.Add(StringResolver.GetString(1663052429), 4);
             map.Add(StringResolver.GetString(1663049638), 5);
             map.Add(StringResolver.GetString(1663055878), 6);
-            Lookups.KeyIndexMap4 = map;
+            Lookups.TableKeyIndex = map;
         }
         int index;
-        if (!Lookups.KeyIndexMap4.TryGetValue(tableKey, out index))
+        if (!Lookups.TableKeyIndex.TryGetValue(tableKey, out index))
         {
             return;
         }
