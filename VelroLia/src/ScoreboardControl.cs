@@ -192,57 +192,57 @@ public sealed class ScoreboardControl : UserControl
 	}
 
 	/// <summary>
-	/// Colours one row's header cells. Amount below 5 is red and qt2 above 1 is red; otherwise the
-	/// existing colour stays. For national, 1 is green, above 3 is red, and anything else (for
+	/// Colours one row's header cells. A count below 5 and a position above 1 are red; otherwise the
+	/// existing colour stays. For dayDifference, 1 is green, above 3 is red, and anything else (for
 	/// example 2, 3, 0) is black.
 	/// </summary>
-	public void ApplyCellColors( int fine_i, int amount, int qt1, int qt2, int qt3, string product, int stock, int national )
+	public void ApplyCellColors( int row, int currentCount, int countChange, int position, int positionChange, string currentValue, int valueDifference, int dayDifference )
 	{
 
 		if( HeaderMode == 1 )
 		{
-			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043934 ) + fine_i, true )[0] ).Text = StateHolder.LabTextStr( amount );
+			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043934 ) + row, true )[0] ).Text = StateHolder.LabTextStr( currentCount );
 
-			if( amount < 5 )
+			if( currentCount < 5 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043934 ) + fine_i, true )[0] ).ForeColor = Color.Red;
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043934 ) + row, true )[0] ).ForeColor = Color.Red;
 			}
 
-			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043948 ) + fine_i, true )[0] ).Text = StateHolder.LabTextStr( qt2 );
+			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043948 ) + row, true )[0] ).Text = StateHolder.LabTextStr( position );
 
-			if( qt2 > 1 )
+			if( position > 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043948 ) + fine_i, true )[0] ).ForeColor = Color.Red;
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043948 ) + row, true )[0] ).ForeColor = Color.Red;
 			}
 
-			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043846 ) + fine_i, true )[0] ).Text = product;
-			if( national == 1 )
+			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043846 ) + row, true )[0] ).Text = currentValue;
+			if( dayDifference == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043846 ) + fine_i, true )[0] ).ForeColor = Color.Green;
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043846 ) + row, true )[0] ).ForeColor = Color.Green;
 			}
 			else
 			{
-				if( national > 3 )
+				if( dayDifference > 3 )
 				{
-					( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043846 ) + fine_i, true )[0] ).ForeColor = Color.Red;
+					( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043846 ) + row, true )[0] ).ForeColor = Color.Red;
 				}
 				else
 				{
-					( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043846 ) + fine_i, true )[0] ).ForeColor = Color.Black;
+					( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043846 ) + row, true )[0] ).ForeColor = Color.Black;
 				}
 			}
 
 			// The second line under each cell is filled only in detail mode.
 			if( DetailMode == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043971 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt1 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043971 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt1, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043971 ) + row, true )[0] ).Text = StateHolder.arrowASC( countChange );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043971 ) + row, true )[0] ).ForeColor = StateHolder.RedGreen( countChange, StringResolver.GetString( 1663053789 ) );
 
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043997 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt3 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043997 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt3, StringResolver.GetString( 1663044548 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043997 ) + row, true )[0] ).Text = StateHolder.arrowASC( positionChange );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043997 ) + row, true )[0] ).ForeColor = StateHolder.RedGreen( positionChange, StringResolver.GetString( 1663044548 ) );
 
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663044019 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( stock );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663044019 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( stock, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663044019 ) + row, true )[0] ).Text = StateHolder.arrowASC( valueDifference );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663044019 ) + row, true )[0] ).ForeColor = StateHolder.RedGreen( valueDifference, StringResolver.GetString( 1663053789 ) );
 
 			}
 		}
@@ -251,48 +251,48 @@ public sealed class ScoreboardControl : UserControl
 	/// <summary>
 	/// Only a mode value of exactly 1 counts as on; any other value skips the row.
 	/// </summary>
-	public void ShowScoreRow( int fine_i, int qt1, int qt2 )
+	public void ShowScoreRow( int row, int number, int change )
 	{
 
 		if( ScoreMode == 1 )
 		{
-			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043856 ) + fine_i, true )[0] ).Text = qt1.ToString();
+			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043856 ) + row, true )[0] ).Text = number.ToString();
 
 			if( DetailMode == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045193 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt2 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045193 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt2, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045193 ) + row, true )[0] ).Text = StateHolder.arrowASC( change );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045193 ) + row, true )[0] ).ForeColor = StateHolder.RedGreen( change, StringResolver.GetString( 1663053789 ) );
 			}
 		}
 	}
 
-	public void ShowCountRow( int fine_i, int qt1, int qt2 )
+	public void ShowCountRow( int row, int number, int change )
 	{
 
 		if( CountMode == 1 )
 		{
-			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043873 ) + fine_i, true )[0] ).Text = qt1.ToString();
+			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043873 ) + row, true )[0] ).Text = number.ToString();
 
 			if( DetailMode == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045222 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt2 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045222 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt2, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045222 ) + row, true )[0] ).Text = StateHolder.arrowASC( change );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045222 ) + row, true )[0] ).ForeColor = StateHolder.RedGreen( change, StringResolver.GetString( 1663053789 ) );
 			}
 		}
 	}
 
-	public void ShowMarkRow( int fine_i, int qt1, int qt2 )
+	public void ShowMarkRow( int row, int number, int change )
 	{
 
 		// Gated by CountMode, the same flag used by ShowCountRow.
 		if( CountMode == 1 )
 		{
-			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043900 ) + fine_i, true )[0] ).Text = qt1.ToString();
+			( ( Label ) this.Controls.Find( StringResolver.GetString( 1663043900 ) + row, true )[0] ).Text = number.ToString();
 
 			if( DetailMode == 1 )
 			{
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045245 ) + fine_i, true )[0] ).Text = StateHolder.arrowASC( qt2 );
-				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045245 ) + fine_i, true )[0] ).ForeColor = StateHolder.RedGreen( qt2, StringResolver.GetString( 1663053789 ) );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045245 ) + row, true )[0] ).Text = StateHolder.arrowASC( change );
+				( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045245 ) + row, true )[0] ).ForeColor = StateHolder.RedGreen( change, StringResolver.GetString( 1663053789 ) );
 			}
 		}
 	}
@@ -300,14 +300,14 @@ public sealed class ScoreboardControl : UserControl
 	/// <summary>
 	/// Fills a row's status, count and note cells and their tooltips.
 	/// </summary>
-	public void ShowLineDetails( int fine_i, string count, int mark, string status, string extra, string note )
+	public void ShowLineDetails( int row, string count, int mark, string status, string extra, string note )
 	{
 
 		if( NoteMode == 1 )
 		{
-			Label lbl_status = ( Label ) this.Controls.Find( StringResolver.GetString( 1663044041 ) + fine_i, true )[0];
-			Label lbl_count = ( Label ) this.Controls.Find( StringResolver.GetString( 1663044067 ) + fine_i, true )[0];
-			Label lbl_note = ( Label ) this.Controls.Find( StringResolver.GetString( 1663045142 ) + fine_i, true )[0];
+			Label lbl_status = ( Label ) this.Controls.Find( StringResolver.GetString( 1663044041 ) + row, true )[0];
+			Label lbl_count = ( Label ) this.Controls.Find( StringResolver.GetString( 1663044067 ) + row, true )[0];
+			Label lbl_note = ( Label ) this.Controls.Find( StringResolver.GetString( 1663045142 ) + row, true )[0];
 
 			lbl_status.Text = status;
 			tooltip.SetToolTip( lbl_status, status );
@@ -343,12 +343,12 @@ public sealed class ScoreboardControl : UserControl
 				// Removed first, so a row shown again keeps one handler and a click opens one link.
 				lbl_note.Click -= new EventHandler( set_link );
 				lbl_note.Click += new EventHandler( set_link );
-				lbl_note.Tag = StringResolver.GetString( 1663054495 ) + ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + fine_i, true )[0] ).Text + StringResolver.GetString( 1663054824 );
+				lbl_note.Tag = StringResolver.GetString( 1663054495 ) + ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text + StringResolver.GetString( 1663054824 );
 			}
 
 			if( this.DetailMode == 1 )
 			{
-				Label lbl_mark = ( Label ) this.Controls.Find( StringResolver.GetString( 1663045356 ) + fine_i, true )[0];
+				Label lbl_mark = ( Label ) this.Controls.Find( StringResolver.GetString( 1663045356 ) + row, true )[0];
 				lbl_mark.Text = StateHolder.arrowDESC( mark );
 				lbl_mark.ForeColor = StateHolder.RedGreen( mark, StringResolver.GetString( 1663044548 ) );
 			}
@@ -360,79 +360,79 @@ public sealed class ScoreboardControl : UserControl
 	/// content[6] is used for colouring only and is never stored, so SaveRecords writes what
 	/// LoadRecords read for that key.
 	/// </summary>
-	public void LoadRowValues( int fine_i )
+	public void LoadRowValues( int row )
 	{
 		if( HeaderMode == 1 )
 		{
-			SetEmptyLabel( StringResolver.GetString( 1663053726 ), fine_i );
-			SetEmptyLabel( StringResolver.GetString( 1663052894 ), fine_i );
-			SetEmptyLabel( StringResolver.GetString( 1663052910 ), fine_i );
+			SetEmptyLabel( StringResolver.GetString( 1663053726 ), row );
+			SetEmptyLabel( StringResolver.GetString( 1663052894 ), row );
+			SetEmptyLabel( StringResolver.GetString( 1663052910 ), row );
 
-			string[] content = CounterSync.ReadStatusSummary( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + fine_i, true )[0] ).Text );
+			string[] content = CounterSync.ReadStatusSummary( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text );
 
-			ArrayAll[StringResolver.GetString( 1663053726 ) + fine_i] = content[0];
-			ArrayAll[StringResolver.GetString( 1663043594 ) + fine_i] = content[1];
-			ArrayAll[StringResolver.GetString( 1663052894 ) + fine_i] = content[2];
-			ArrayAll[StringResolver.GetString( 1663045252 ) + fine_i] = content[3];
-			ArrayAll[StringResolver.GetString( 1663052910 ) + fine_i] = content[4];
-			ArrayAll[StringResolver.GetString( 1663045264 ) + fine_i] = content[5];
-			ApplyCellColors( fine_i, Convert.ToInt32( content[0] ), Convert.ToInt32( content[1] ), Convert.ToInt32( content[2] ), Convert.ToInt32( content[3] ), content[4], Convert.ToInt32( content[5] ), Convert.ToInt32( content[6] ) );
+			ArrayAll[StringResolver.GetString( 1663053726 ) + row] = content[0];
+			ArrayAll[StringResolver.GetString( 1663043594 ) + row] = content[1];
+			ArrayAll[StringResolver.GetString( 1663052894 ) + row] = content[2];
+			ArrayAll[StringResolver.GetString( 1663045252 ) + row] = content[3];
+			ArrayAll[StringResolver.GetString( 1663052910 ) + row] = content[4];
+			ArrayAll[StringResolver.GetString( 1663045264 ) + row] = content[5];
+			ApplyCellColors( row, Convert.ToInt32( content[0] ), Convert.ToInt32( content[1] ), Convert.ToInt32( content[2] ), Convert.ToInt32( content[3] ), content[4], Convert.ToInt32( content[5] ), Convert.ToInt32( content[6] ) );
 		}
 	}
-	public void LoadScoreRow( int fine_i )
+	public void LoadScoreRow( int row )
 	{
 		if( ScoreMode == 1 )
 		{
-			SetEmptyLabel( StringResolver.GetString( 1663052926 ), fine_i );
+			SetEmptyLabel( StringResolver.GetString( 1663052926 ), row );
 			// Returns two ints: the shown value and the detail value, both stored so that
 			// SaveRecords persists them.
-			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + fine_i, true )[0] ).Text, StringResolver.GetString( 1663053707 ) );
-			ArrayAll[StringResolver.GetString( 1663052926 ) + fine_i] = content[0];
-			ArrayAll[StringResolver.GetString( 1663045292 ) + fine_i] = content[1];
-			ShowScoreRow( fine_i, content[0], content[1] );
+			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663053707 ) );
+			ArrayAll[StringResolver.GetString( 1663052926 ) + row] = content[0];
+			ArrayAll[StringResolver.GetString( 1663045292 ) + row] = content[1];
+			ShowScoreRow( row, content[0], content[1] );
 		}
 	}
-	public void LoadCountRow( int fine_i )
+	public void LoadCountRow( int row )
 	{
 		if( CountMode == 1 )
 		{
-			SetEmptyLabel( StringResolver.GetString( 1663052805 ), fine_i );
-			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + fine_i, true )[0] ).Text, StringResolver.GetString( 1663050724 ) );
-			ArrayAll[StringResolver.GetString( 1663052805 ) + fine_i] = content[0];
-			ArrayAll[StringResolver.GetString( 1663045311 ) + fine_i] = content[1];
-			ShowCountRow( fine_i, content[0], content[1] );
+			SetEmptyLabel( StringResolver.GetString( 1663052805 ), row );
+			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663050724 ) );
+			ArrayAll[StringResolver.GetString( 1663052805 ) + row] = content[0];
+			ArrayAll[StringResolver.GetString( 1663045311 ) + row] = content[1];
+			ShowCountRow( row, content[0], content[1] );
 		}
 	}
-	public void LoadMarkRow( int fine_i )
+	public void LoadMarkRow( int row )
 	{
 		// Gated by CountMode, like LoadCountRow.
 		if( CountMode == 1 )
 		{
-			SetEmptyLabel( StringResolver.GetString( 1663052822 ), fine_i );
-			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + fine_i, true )[0] ).Text, StringResolver.GetString( 1663050738 ) );
-			ArrayAll[StringResolver.GetString( 1663052822 ) + fine_i] = content[0];
-			ArrayAll[StringResolver.GetString( 1663045452 ) + fine_i] = content[1];
-			ShowMarkRow( fine_i, content[0], content[1] );
+			SetEmptyLabel( StringResolver.GetString( 1663052822 ), row );
+			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663050738 ) );
+			ArrayAll[StringResolver.GetString( 1663052822 ) + row] = content[0];
+			ArrayAll[StringResolver.GetString( 1663045452 ) + row] = content[1];
+			ShowMarkRow( row, content[0], content[1] );
 		}
 	}
-	public void LoadFullRow( int fine_i )
+	public void LoadFullRow( int row )
 	{
 		if( CountMode == 1 )
 		{
-			SetEmptyLabel( StringResolver.GetString( 1663045467 ), fine_i );
-			SetEmptyLabel( StringResolver.GetString( 1663052825 ), fine_i );
-			string code = ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + fine_i, true )[0] ).Text;
-			string link = ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045483 ) + fine_i, true )[0] ).Text;
+			SetEmptyLabel( StringResolver.GetString( 1663045467 ), row );
+			SetEmptyLabel( StringResolver.GetString( 1663052825 ), row );
+			string code = ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text;
+			string link = ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045483 ) + row, true )[0] ).Text;
 			// Fetches a page for the row's url key and converts it with the named encoding before
 			// scanning.
 			string page = ContextBase.RegExpStr( ContextBase.AutoGetHtml( StringResolver.GetString( 1663054495 ) + code + StringResolver.GetString( 1663049969 ) ), StringResolver.GetString( 1663052464 ) );
 			string[] content = CounterSync.ScanMatchingLines( CurrentId, Title, page, code, link );
 			// The result order differs from the storage order: content[2] goes to the first key,
 			// content[0] to the second and content[1] to the third.
-			ArrayAll[StringResolver.GetString( 1663045467 ) + fine_i] = content[2];
-			ArrayAll[StringResolver.GetString( 1663052825 ) + fine_i] = content[0];
-			ArrayAll[StringResolver.GetString( 1663045496 ) + fine_i] = content[1];
-			ShowLineDetails( fine_i, content[0], Convert.ToInt32( content[1] ), content[2], content[3], content[4] );
+			ArrayAll[StringResolver.GetString( 1663045467 ) + row] = content[2];
+			ArrayAll[StringResolver.GetString( 1663052825 ) + row] = content[0];
+			ArrayAll[StringResolver.GetString( 1663045496 ) + row] = content[1];
+			ShowLineDetails( row, content[0], Convert.ToInt32( content[1] ), content[2], content[3], content[4] );
 		}
 	}
 
@@ -519,14 +519,14 @@ public sealed class ScoreboardControl : UserControl
 			string explode_urla = linkdata[2];
 
 			// 値取得
-			string amount = ArrayAll[StringResolver.GetString( 1663053726 ) + i]?.ToString();
-			string stock = ArrayAll[StringResolver.GetString( 1663052894 ) + i]?.ToString();
-			string qt1 = ArrayAll[StringResolver.GetString( 1663052910 ) + i]?.ToString();
-			string qt2 = ArrayAll[StringResolver.GetString( 1663052926 ) + i]?.ToString();
-			string qt3 = ArrayAll[StringResolver.GetString( 1663052805 ) + i]?.ToString();
-			string product = ArrayAll[StringResolver.GetString( 1663052822 ) + i]?.ToString();
-			string national = ArrayAll[StringResolver.GetString( 1663045467 ) + i]?.ToString();
-			string national_r = ArrayAll[StringResolver.GetString( 1663052825 ) + i]?.ToString();
+			string currentCount = ArrayAll[StringResolver.GetString( 1663053726 ) + i]?.ToString();
+			string position = ArrayAll[StringResolver.GetString( 1663052894 ) + i]?.ToString();
+			string currentValue = ArrayAll[StringResolver.GetString( 1663052910 ) + i]?.ToString();
+			string scoreValue = ArrayAll[StringResolver.GetString( 1663052926 ) + i]?.ToString();
+			string countValue = ArrayAll[StringResolver.GetString( 1663052805 ) + i]?.ToString();
+			string markValue = ArrayAll[StringResolver.GetString( 1663052822 ) + i]?.ToString();
+			string lineStatus = ArrayAll[StringResolver.GetString( 1663045467 ) + i]?.ToString();
+			string lineCount = ArrayAll[StringResolver.GetString( 1663052825 ) + i]?.ToString();
 
 			// タイトル
 			Label lbl_title = new Label();
@@ -580,7 +580,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_quantity.Location = new Point( 3, 15 );
 			lbl_quantity.AutoSize = true;
 			lbl_quantity.Name = StringResolver.GetString( 1663043934 ) + i;
-			lbl_quantity.Text = StateHolder.LabTextStr( Convert.ToInt32( amount ) );
+			lbl_quantity.Text = StateHolder.LabTextStr( Convert.ToInt32( currentCount ) );
 			lbl_quantity.Cursor = Cursors.Hand;
 			lbl_quantity.Click += new EventHandler( set_link );
 			lbl_quantity.MouseMove += new MouseEventHandler( label_MouseMove );
@@ -604,7 +604,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_stock.Location = new Point( 3, 15 );
 			lbl_stock.AutoSize = true;
 			lbl_stock.Name = StringResolver.GetString( 1663043948 ) + i;
-			lbl_stock.Text = StateHolder.LabTextStr( Convert.ToInt32( stock ) );
+			lbl_stock.Text = StateHolder.LabTextStr( Convert.ToInt32( position ) );
 			lbl_stock.Cursor = Cursors.Hand;
 			lbl_stock.Click += new EventHandler( set_link );
 			lbl_stock.MouseMove += new MouseEventHandler( label_MouseMove );
@@ -626,7 +626,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_price.Location = new Point( 3, 15 );
 			lbl_price.AutoSize = true;
 			lbl_price.Name = StringResolver.GetString( 1663043846 ) + i;
-			lbl_price.Text = qt1;
+			lbl_price.Text = currentValue;
 			lbl_price.Cursor = Cursors.Hand;
 			lbl_price.Click += new EventHandler( set_link );
 			lbl_price.MouseMove += new MouseEventHandler( label_MouseMove );
@@ -648,7 +648,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_n_1.Location = new Point( 3, 15 );
 			lbl_n_1.AutoSize = true;
 			lbl_n_1.Name = StringResolver.GetString( 1663043856 ) + i;
-			lbl_n_1.Text = qt2;
+			lbl_n_1.Text = scoreValue;
 			lbl_n_1.MouseMove += new MouseEventHandler( label_MouseMove );
 
 			Label lbl_n_2 = new Label();
@@ -667,7 +667,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_condition_1.Location = new Point( 5, 15 );
 			lbl_condition_1.AutoSize = true;
 			lbl_condition_1.Name = StringResolver.GetString( 1663043873 ) + i;
-			lbl_condition_1.Text = qt3;
+			lbl_condition_1.Text = countValue;
 			lbl_condition_1.MouseMove += new MouseEventHandler( label_MouseMove );
 
 			Label lbl_condition_2 = new Label();
@@ -685,7 +685,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_condition_4.Location = new Point( 32, 15 );
 			lbl_condition_4.AutoSize = true;
 			lbl_condition_4.Name = StringResolver.GetString( 1663043900 ) + i;
-			lbl_condition_4.Text = product;
+			lbl_condition_4.Text = markValue;
 			lbl_condition_4.MouseMove += new MouseEventHandler( label_MouseMove );
 
 			Label lbl_condition_5 = new Label();
@@ -713,7 +713,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_store_2.AutoSize = true;
 			lbl_store_2.ForeColor = SystemColors.ActiveCaption;
 			lbl_store_2.Name = StringResolver.GetString( 1663044041 ) + i;
-			lbl_store_2.Text = national;
+			lbl_store_2.Text = lineStatus;
 			lbl_store_2.Cursor = Cursors.Hand;
 			lbl_store_2.Click += new EventHandler( set_link );
 			lbl_store_2.Tag = explode_urla;
@@ -727,7 +727,7 @@ public sealed class ScoreboardControl : UserControl
 			lbl_store_4.Location = new Point( 55, 29 );
 			lbl_store_4.Name = StringResolver.GetString( 1663044067 ) + i;
 			lbl_store_4.Size = new Size( 17, 12 );
-			lbl_store_4.Text = national_r;
+			lbl_store_4.Text = lineCount;
 			lbl_store_4.MouseMove += new MouseEventHandler( label_MouseMove );
 
 			Label lbl_store_5 = new Label();
