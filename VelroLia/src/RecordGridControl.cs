@@ -322,26 +322,26 @@ using System.Text.RegularExpressions;   //for split()
             for (int ijRow = 0; ijRow < KeywordCount; ijRow++)
             {
                 string Lclear = StringResolver.GetString(1663044120);
-                Label Kreq;
-                Label Kindex;
-                Label Kported;
-                Label Kwstat;
-                Label Kblack;
-                Kreq = (Label)this.Controls.Find("Lgoogle" + ijRow, true)[0];
-                Kreq.Text = Lclear;
-                Kreq.ForeColor = Color.Black;
-                Kindex = (Label)this.Controls.Find("Lbaidu" + ijRow, true)[0];
-                Kindex.Text = Lclear;
-                Kindex.ForeColor = Color.Black;
-                Kported = (Label)this.Controls.Find("Lsogou" + ijRow, true)[0];
-                Kported.Text = Lclear;
-                Kported.ForeColor = Color.Black;
-                Kwstat = (Label)this.Controls.Find("Lsouhu" + ijRow, true)[0];
-                Kwstat.Text = Lclear;
-                Kwstat.ForeColor = Color.Black;
-                Kblack = (Label)this.Controls.Find("Lyodao" + ijRow, true)[0];
-                Kblack.Text = Lclear;
-                Kblack.ForeColor = Color.Black;
+                Label googleCell;
+                Label baiduCell;
+                Label sogouCell;
+                Label souhuCell;
+                Label yodaoCell;
+                googleCell = (Label)this.Controls.Find("Lgoogle" + ijRow, true)[0];
+                googleCell.Text = Lclear;
+                googleCell.ForeColor = Color.Black;
+                baiduCell = (Label)this.Controls.Find("Lbaidu" + ijRow, true)[0];
+                baiduCell.Text = Lclear;
+                baiduCell.ForeColor = Color.Black;
+                sogouCell = (Label)this.Controls.Find("Lsogou" + ijRow, true)[0];
+                sogouCell.Text = Lclear;
+                sogouCell.ForeColor = Color.Black;
+                souhuCell = (Label)this.Controls.Find("Lsouhu" + ijRow, true)[0];
+                souhuCell.Text = Lclear;
+                souhuCell.ForeColor = Color.Black;
+                yodaoCell = (Label)this.Controls.Find("Lyodao" + ijRow, true)[0];
+                yodaoCell.Text = Lclear;
+                yodaoCell.ForeColor = Color.Black;
             }
          }
 
@@ -397,64 +397,64 @@ using System.Text.RegularExpressions;   //for split()
 
 /////////////////////////////////////////////////////////////////////////
 
-                Label Lyodao = new Label();
+                Label googleCell = new Label();
                 // Label names end with the row index; ClearValueLabels, SetLabelText and
                 // UpdateCell look these names up, so renaming breaks them.
-                Lyodao.Name = "Lgoogle" + i;
-                Lyodao.Text = Status(Kw_RankHistory);
-                Lyodao.BackColor = System.Drawing.Color.Transparent;
-                Lyodao.Cursor = Cursors.Hand;
-                Lyodao.Click += new EventHandler(Show);
-                Lyodao.MouseMove += LabelMouseMove;
+                googleCell.Name = "Lgoogle" + i;
+                googleCell.Text = Status(Kw_RankHistory);
+                googleCell.BackColor = System.Drawing.Color.Transparent;
+                googleCell.Cursor = Cursors.Hand;
+                googleCell.Click += new EventHandler(Show);
+                googleCell.MouseMove += LabelMouseMove;
                 // The keyword is GB2312-encoded for this lookup page; only the last column uses
                 // UTF-8.
-                Lyodao.Tag = "http://rank.chinaz.com/public/index.aspx?domain=" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("GB2312")) + "&typeid=60#60";
-                tableLayout.Controls.Add(Lyodao, 1, i);
+                googleCell.Tag = "http://rank.chinaz.com/public/index.aspx?domain=" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("GB2312")) + "&typeid=60#60";
+                tableLayout.Controls.Add(googleCell, 1, i);
 
 
-                Label Lbing = new Label();
-                Lbing.Name = "Lbaidu" + i;
-                Lbing.Text = Status(Kw_Def);
-                Lbing.BackColor = System.Drawing.Color.Transparent;
-                Lbing.Cursor = Cursors.Hand;
-                Lbing.Click += new EventHandler(Show);
-                Lbing.MouseMove += LabelMouseMove;
-                Lbing.Tag = "http://www.baidu.com/index.php?ie=utf-8&f=3&rsv_bp=0&rsv_spt=3&tn=baidu&wd=" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("GB2312"));
-                tableLayout.Controls.Add(Lbing, 2, i);
+                Label baiduCell = new Label();
+                baiduCell.Name = "Lbaidu" + i;
+                baiduCell.Text = Status(Kw_Def);
+                baiduCell.BackColor = System.Drawing.Color.Transparent;
+                baiduCell.Cursor = Cursors.Hand;
+                baiduCell.Click += new EventHandler(Show);
+                baiduCell.MouseMove += LabelMouseMove;
+                baiduCell.Tag = "http://www.baidu.com/index.php?ie=utf-8&f=3&rsv_bp=0&rsv_spt=3&tn=baidu&wd=" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("GB2312"));
+                tableLayout.Controls.Add(baiduCell, 2, i);
 
 
-                Label Llv = new Label();
-                Llv.Name = "Lsogou" + i;
-                Llv.Text = Status(Kw_Indexed);
-                Llv.BackColor = System.Drawing.Color.Transparent;
-                Llv.Cursor = Cursors.Hand;
-                Llv.Click += new EventHandler(Show);
-                Llv.MouseMove += LabelMouseMove;
-                Llv.Tag = "http://www.sogou.com/web?_asf=www.sogou.com&_ast=&w=01009901&w=01009901&p=40040100&ie=utf8&interation=1728053249&query=" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("GB2312"));
-                tableLayout.Controls.Add(Llv, 3, i);
+                Label sogouCell = new Label();
+                sogouCell.Name = "Lsogou" + i;
+                sogouCell.Text = Status(Kw_Indexed);
+                sogouCell.BackColor = System.Drawing.Color.Transparent;
+                sogouCell.Cursor = Cursors.Hand;
+                sogouCell.Click += new EventHandler(Show);
+                sogouCell.MouseMove += LabelMouseMove;
+                sogouCell.Tag = "http://www.sogou.com/web?_asf=www.sogou.com&_ast=&w=01009901&w=01009901&p=40040100&ie=utf8&interation=1728053249&query=" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("GB2312"));
+                tableLayout.Controls.Add(sogouCell, 3, i);
 
 
-                Label Lhk = new Label();
-                Lhk.Name = "Lsouhu" + i;
-                Lhk.Text = Status(Kw_Pr02);
-                Lhk.BackColor = System.Drawing.Color.Transparent;
-                Lhk.Cursor = Cursors.Hand;
-                Lhk.Click += new EventHandler(Show);
-                Lhk.MouseMove += LabelMouseMove;
-                Lhk.Tag = "http://www.sohu.com/web?_asf=www.sohu.com&_ast=&w=01019900&p=40050100&ie=utf8&interation=1728053249&query=" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("GB2312"));
-                tableLayout.Controls.Add(Lhk, 4, i);
+                Label souhuCell = new Label();
+                souhuCell.Name = "Lsouhu" + i;
+                souhuCell.Text = Status(Kw_Pr02);
+                souhuCell.BackColor = System.Drawing.Color.Transparent;
+                souhuCell.Cursor = Cursors.Hand;
+                souhuCell.Click += new EventHandler(Show);
+                souhuCell.MouseMove += LabelMouseMove;
+                souhuCell.Tag = "http://www.sohu.com/web?_asf=www.sohu.com&_ast=&w=01019900&p=40050100&ie=utf8&interation=1728053249&query=" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("GB2312"));
+                tableLayout.Controls.Add(souhuCell, 4, i);
 
 
-                Label Lyoudao = new Label();
-                Lyoudao.Name = "Lyodao" + i;
-                Lyoudao.Text = Status(Kw_Visible);
-                Lyoudao.BackColor = System.Drawing.Color.Transparent;
-                Lyoudao.Cursor = Cursors.Hand;
-                Lyoudao.Click += new EventHandler(Show);
-                Lyoudao.MouseMove += LabelMouseMove;
-                Lyoudao.Tag = "http://www.yodao.com/search/query/" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("utf-8"));
+                Label yodaoCell = new Label();
+                yodaoCell.Name = "googleCell" + i;
+                yodaoCell.Text = Status(Kw_Visible);
+                yodaoCell.BackColor = System.Drawing.Color.Transparent;
+                yodaoCell.Cursor = Cursors.Hand;
+                yodaoCell.Click += new EventHandler(Show);
+                yodaoCell.MouseMove += LabelMouseMove;
+                yodaoCell.Tag = "http://www.yodao.com/search/query/" + HttpUtility.UrlEncode(keyword, Encoding.GetEncoding("utf-8"));
 
-                tableLayout.Controls.Add(Lyoudao, 5, i);
+                tableLayout.Controls.Add(yodaoCell, 5, i);
 
             }
             tableLayout.HorizontalScroll.Visible = false;
