@@ -481,7 +481,7 @@ public sealed class MainForm : Form {
         this.board_Links.Size = new Size(608, 282);
         this.board_Links.TabIndex = 0;
         this.pic_Update.Cursor = Cursors.Hand;
-        this.pic_Update.Image = (Image)VelroLia.Properties.Resources.newVer;
+        this.pic_Update.Image = VelroLia.Properties.Resources.newVer;
         this.pic_Update.Location = new Point(916, 386);
         this.pic_Update.Name = StringResolver.GetString(1663068729);
         this.pic_Update.Size = new Size(71, 28);

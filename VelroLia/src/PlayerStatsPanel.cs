@@ -764,7 +764,7 @@ public sealed class PlayerStatsPanel : UserControl
         this.imagesHeaderLabel.Size = new Size(57, 12);
         this.imagesHeaderLabel.TabIndex = 111;
         this.imagesHeaderLabel.Text = StringResolver.GetString(1663042712);
-        this.primaryImageBox.Image = ((Image)(VelroLia.Properties.Resources.aizhanBR0));
+        this.primaryImageBox.Image = VelroLia.Properties.Resources.aizhanBR0;
         this.primaryImageBox.Location = new Point(89, 43);
         this.primaryImageBox.Name = StringResolver.GetString(1663042729);
         this.primaryImageBox.Size = new Size(35, 20);
@@ -772,7 +772,7 @@ public sealed class PlayerStatsPanel : UserControl
         this.primaryImageBox.TabStop = false;
         this.primaryImageBox.Tag = StringResolver.GetString(1663052805);
         this.primaryImageBox.MouseMove += this.PictureBox_MouseMove;
-        this.tertiaryImageBox.Image = ((Image)(VelroLia.Properties.Resources.PR0));
+        this.tertiaryImageBox.Image = VelroLia.Properties.Resources.PR0;
         this.tertiaryImageBox.Location = new Point(308, 46);
         this.tertiaryImageBox.Name = StringResolver.GetString(1663042887);
         this.tertiaryImageBox.Size = new Size(80, 15);
@@ -780,7 +780,7 @@ public sealed class PlayerStatsPanel : UserControl
         this.tertiaryImageBox.TabStop = false;
         this.tertiaryImageBox.Tag = StringResolver.GetString(1663052926);
         this.tertiaryImageBox.MouseMove += this.PictureBox_MouseMove;
-        this.quaternaryImageBox.Image = ((Image)(VelroLia.Properties.Resources.SR0));
+        this.quaternaryImageBox.Image = VelroLia.Properties.Resources.SR0;
         this.quaternaryImageBox.Location = new Point(413, 46);
         this.quaternaryImageBox.Name = StringResolver.GetString(1663042891);
         this.quaternaryImageBox.Size = new Size(83, 15);
@@ -788,7 +788,7 @@ public sealed class PlayerStatsPanel : UserControl
         this.quaternaryImageBox.TabStop = false;
         this.quaternaryImageBox.Tag = StringResolver.GetString(1663049977);
         this.quaternaryImageBox.MouseMove += this.PictureBox_MouseMove;
-        this.secondaryImageBox.Image = ((Image)(VelroLia.Properties.Resources.cnzzBR0));
+        this.secondaryImageBox.Image = VelroLia.Properties.Resources.cnzzBR0;
         this.secondaryImageBox.Location = new Point(176, 43);
         this.secondaryImageBox.Name = StringResolver.GetString(1663042911);
         this.secondaryImageBox.Size = new Size(45, 20);
