@@ -634,8 +634,8 @@ public sealed class MainForm : Form {
         base.StartPosition = FormStartPosition.CenterScreen;
         this.Text = StringResolver.GetString(1663069928);
         base.Load += new EventHandler(this.MainForm_Load);
-        base.MouseEnter += new EventHandler(this.Form1_MouseEnter);
-        base.MouseLeave += new EventHandler(this.Form1_MouseLeave);
+        base.MouseEnter += new EventHandler(this.MainForm_MouseEnter);
+        base.MouseLeave += new EventHandler(this.MainForm_MouseLeave);
         base.FormClosing += new FormClosingEventHandler(this.MainForm_FormClosing);
         this.tabPage_Keywords.ResumeLayout(false);
         this.tabPage_Keywords.PerformLayout();
@@ -2806,7 +2806,7 @@ public sealed class MainForm : Form {
         }
     }
 
-    private void Form1_MouseLeave(object sender, EventArgs e) {
+    private void MainForm_MouseLeave(object sender, EventArgs e) {
         this.dockTimer.Start();
     }
 
@@ -2814,7 +2814,7 @@ public sealed class MainForm : Form {
     /// The pointer is back over the form: a docked window is pulled fully onto the screen and the
     /// timer stops.
     /// </summary>
-    private void Form1_MouseEnter(object sender, EventArgs e) {
+    private void MainForm_MouseEnter(object sender, EventArgs e) {
         int width = Screen.PrimaryScreen.WorkingArea.Width;
         if (this.Left < 0)
         {
