@@ -758,30 +758,30 @@ public sealed class ScoreboardControl : UserControl
 	}
 
 	/// <summary>
-	/// Fills ArrayAll with 15 keyed values per row. When is_fp is false and values are already
+	/// Fills ArrayAll with 15 keyed values per row. When forceReload is false and values are already
 	/// cached, nothing is read.
 	/// </summary>
-	public void LoadRecords( string mid, bool is_fp )
+	public void LoadRecords( string mid, bool forceReload )
 	{
-		if( !is_fp && ArrayAll.Count > 0 )
+		if( !forceReload && ArrayAll.Count > 0 )
 		{
 			return;
 		}
 
-		OleDbDataAccess value;
-		System.Data.DataRow drs;
+		OleDbDataAccess db;
+		System.Data.DataRow dataRow;
 		// With no mid passed in, the stored record for CurrentId supplies it. On a forced load it
 		// also supplies the row list, which resets ArrayConn and ArrayCount.
 		if( mid.Length == 0 )
 		{
-			value = new OleDbDataAccess();
-			drs = value.GetDataRow( StringResolver.GetString( 1663045607 ) + CurrentId );
-			if( drs != null )
+			db = new OleDbDataAccess();
+			dataRow = db.GetDataRow( StringResolver.GetString( 1663045607 ) + CurrentId );
+			if( dataRow != null )
 			{
-				mid = drs[StringResolver.GetString( 1663045533 )].ToString();
-				if( is_fp )
+				mid = dataRow[StringResolver.GetString( 1663045533 )].ToString();
+				if( forceReload )
 				{
-					ArrayConn = Regex.Split( drs[StringResolver.GetString( 1663045550 )].ToString(), StringResolver.GetString( 1663054659 ), RegexOptions.IgnoreCase );
+					ArrayConn = Regex.Split( dataRow[StringResolver.GetString( 1663045550 )].ToString(), StringResolver.GetString( 1663054659 ), RegexOptions.IgnoreCase );
 					ArrayCount = ArrayConn.Length;
 				}
 			}
@@ -914,15 +914,14 @@ public sealed class ScoreboardControl : UserControl
 					link_txt += StringResolver.GetString( 1663054659 );
 				}
 			}
-			OleDbDataAccess value = new OleDbDataAccess();
-			OleDbDataAccess return_set = value;
+			OleDbDataAccess db = new OleDbDataAccess();
 			object[] setValArry = new object[4];
 			setValArry[0] = StringResolver.GetString( 1663044638 );
-			// The accumulated text goes through AddSlashes before being joined into the query.
-			setValArry[1] = value.StringStr( link_txt );
+			// The accumulated text goes through StringStr before being joined into the query.
+			setValArry[1] = db.StringStr( link_txt );
 			setValArry[2] = StringResolver.GetString( 1663051345 );
 			setValArry[3] = CurrentId;
-			return_set.ExecuteSQL( string.Concat( setValArry ) );
+			db.ExecuteSQL( string.Concat( setValArry ) );
 		}
 		catch
 		{
@@ -931,15 +930,15 @@ public sealed class ScoreboardControl : UserControl
 
 	/// <summary>
 	/// A mode of 1 shows the header label in black; any other value shows it struck out in light
-	/// grey. is_b adds bold in both cases.
+	/// grey. With bold set, it is bold in both cases.
 	/// </summary>
-	public void SetLabelFont( string item, int is_visible, bool is_b )
+	public void SetLabelFont( string item, int is_visible, bool bold )
 	{
 		Label linkLabel;
 		if( is_visible == 1 )
 		{
 			linkLabel = ( Label ) this.Controls.Find( item, true )[0];
-			if( is_b )
+			if( bold )
 			{
 				linkLabel.Font = new Font( StringResolver.GetString( 1663055345 ), 9f, FontStyle.Bold );
 			}
@@ -953,7 +952,7 @@ public sealed class ScoreboardControl : UserControl
 		else
 		{
 			linkLabel = ( Label ) this.Controls.Find( item, true )[0];
-			if( is_b )
+			if( bold )
 			{
 				linkLabel.Font = new Font( StringResolver.GetString( 1663055345 ), 9f, FontStyle.Bold | FontStyle.Strikeout );
 			}
