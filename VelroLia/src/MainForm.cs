@@ -124,30 +124,30 @@ public sealed class MainForm : Form {
     private int _delay3;
     private int _delay4;
     private int _delay5;
-    private int _siteOption1;
-    private int _siteOption2;
-    private int _siteOption3;
-    private int _siteOption4;
-    private int _siteOption5;
-    private int _siteOption6;
-    private int _siteOption7;
-    private int _siteOption8;
-    private int _siteOption9;
-    private int _siteOption10;
-    private int _siteOption11;
-    private int _siteOption12;
-    private int _siteOption13;
-    private int _keywordOption1;
-    private int _keywordOption2;
-    private int _keywordOption3;
-    private int _keywordOption4;
-    private int _keywordOption5;
-    private int _keywordOption6;
-    private int _linkOption1;
-    private int _linkOption2;
-    private int _linkOption3;
-    private int _linkOption4;
-    private int _linkOption5;
+    private int _siteDetailsEnabled;
+    private int _sitePrimaryImageEnabled;
+    private int _siteSecondaryImageEnabled;
+    private int _siteTertiaryImageEnabled;
+    private int _siteQuaternaryImageEnabled;
+    private int _siteTopTextEnabled;
+    private int _siteMiddleTextEnabled;
+    private int _siteBottomTextEnabled;
+    private int _siteLeftGroupEnabled;
+    private int _siteMidGroupEnabled;
+    private int _siteSummaryGroupEnabled;
+    private int _siteSecondGroupEnabled;
+    private int _siteThirdGroupEnabled;
+    private int _keywordValueFormat;
+    private int _keywordColumnOneState;
+    private int _keywordColumnTwoState;
+    private int _keywordColumnThreeState;
+    private int _keywordColumnFourState;
+    private int _keywordColumnFiveState;
+    private int _linkDetailMode;
+    private int _linkHeaderMode;
+    private int _linkScoreMode;
+    private int _linkCountMode;
+    private int _linkNoteMode;
     private Thread _thread1;
     private Thread _thread2;
     private Thread _thread3;
@@ -873,19 +873,19 @@ public sealed class MainForm : Form {
     /// again whenever the settings are reloaded.
     /// </summary>
     private void ApplySiteOptions(PlayerStatsPanel panel) {
-        panel.SetDetailsEnabled(this._siteOption1);
-        panel.SetPrimaryImageEnabled(this._siteOption2);
-        panel.SetSecondaryImageEnabled(this._siteOption3);
-        panel.SetTertiaryImageEnabled(this._siteOption4);
-        panel.SetQuaternaryImageEnabled(this._siteOption5);
-        panel.SetTopTextEnabled(this._siteOption6);
-        panel.SetMiddleTextEnabled(this._siteOption7);
-        panel.SetBottomTextEnabled(this._siteOption8);
-        panel.SetLeftGroupEnabled(this._siteOption9);
-        panel.SetMidGroupEnabled(this._siteOption10);
-        panel.SetSummaryGroupEnabled(this._siteOption11);
-        panel.SetSecondGroupEnabled(this._siteOption12);
-        panel.SetThirdGroupEnabled(this._siteOption13);
+        panel.SetDetailsEnabled(this._siteDetailsEnabled);
+        panel.SetPrimaryImageEnabled(this._sitePrimaryImageEnabled);
+        panel.SetSecondaryImageEnabled(this._siteSecondaryImageEnabled);
+        panel.SetTertiaryImageEnabled(this._siteTertiaryImageEnabled);
+        panel.SetQuaternaryImageEnabled(this._siteQuaternaryImageEnabled);
+        panel.SetTopTextEnabled(this._siteTopTextEnabled);
+        panel.SetMiddleTextEnabled(this._siteMiddleTextEnabled);
+        panel.SetBottomTextEnabled(this._siteBottomTextEnabled);
+        panel.SetLeftGroupEnabled(this._siteLeftGroupEnabled);
+        panel.SetMidGroupEnabled(this._siteMidGroupEnabled);
+        panel.SetSummaryGroupEnabled(this._siteSummaryGroupEnabled);
+        panel.SetSecondGroupEnabled(this._siteSecondGroupEnabled);
+        panel.SetThirdGroupEnabled(this._siteThirdGroupEnabled);
     }
 
     /// <summary>
@@ -893,20 +893,20 @@ public sealed class MainForm : Form {
     /// in that order.
     /// </summary>
     private void ApplyKeywordOptions(RecordGridControl grid) {
-        grid.SetValueFormat(this._keywordOption1);
-        grid.SetColumnOneState(this._keywordOption2);
-        grid.SetColumnTwoState(this._keywordOption3);
-        grid.SetColumnThreeState(this._keywordOption4);
-        grid.SetColumnFourState(this._keywordOption5);
-        grid.SetColumnFiveState(this._keywordOption6);
+        grid.SetValueFormat(this._keywordValueFormat);
+        grid.SetColumnOneState(this._keywordColumnOneState);
+        grid.SetColumnTwoState(this._keywordColumnTwoState);
+        grid.SetColumnThreeState(this._keywordColumnThreeState);
+        grid.SetColumnFourState(this._keywordColumnFourState);
+        grid.SetColumnFiveState(this._keywordColumnFiveState);
     }
 
     private void ApplyLinkOptions(ScoreboardControl board) {
-        board.SetDetailMode(this._linkOption1);
-        board.SetHeaderMode(this._linkOption2);
-        board.SetScoreMode(this._linkOption3);
-        board.SetCountMode(this._linkOption4);
-        board.SetNoteMode(this._linkOption5);
+        board.SetDetailMode(this._linkDetailMode);
+        board.SetHeaderMode(this._linkHeaderMode);
+        board.SetScoreMode(this._linkScoreMode);
+        board.SetCountMode(this._linkCountMode);
+        board.SetNoteMode(this._linkNoteMode);
     }
 
     /// <summary>
@@ -926,32 +926,32 @@ public sealed class MainForm : Form {
             this._delay3 = ReadInt(row, 1663055703) * 1000;
             this._delay4 = ReadInt(row, 1663055712) * 1000;
             this._delay5 = ReadInt(row, 1663055737) * 1000;
-            this._siteOption1 = ReadInt(row, 1663055635);
-            this._siteOption2 = ReadInt(row, 1663055658);
-            this._siteOption3 = ReadInt(row, 1663055811);
-            this._siteOption4 = ReadInt(row, 1663055838);
-            this._siteOption5 = ReadInt(row, 1663055853);
-            this._siteOption6 = ReadInt(row, 1663055868);
-            this._siteOption7 = ReadInt(row, 1663055752);
-            this._siteOption8 = ReadInt(row, 1663055791);
-            this._siteOption9 = ReadInt(row, 1663054919);
-            this._siteOption10 = ReadInt(row, 1663054931);
-            this._siteOption11 = ReadInt(row, 1663054958);
-            this._siteOption12 = ReadInt(row, 1663054970);
-            this._siteOption13 = ReadInt(row, 1663054870);
-            this._keywordOption1 = ReadInt(row, 1663059590);
-            this._keywordOption2 = ReadInt(row, 1663059614);
-            this._keywordOption3 = ReadInt(row, 1663059627);
-            this._keywordOption4 = ReadInt(row, 1663059783);
+            this._siteDetailsEnabled = ReadInt(row, 1663055635);
+            this._sitePrimaryImageEnabled = ReadInt(row, 1663055658);
+            this._siteSecondaryImageEnabled = ReadInt(row, 1663055811);
+            this._siteTertiaryImageEnabled = ReadInt(row, 1663055838);
+            this._siteQuaternaryImageEnabled = ReadInt(row, 1663055853);
+            this._siteTopTextEnabled = ReadInt(row, 1663055868);
+            this._siteMiddleTextEnabled = ReadInt(row, 1663055752);
+            this._siteBottomTextEnabled = ReadInt(row, 1663055791);
+            this._siteLeftGroupEnabled = ReadInt(row, 1663054919);
+            this._siteMidGroupEnabled = ReadInt(row, 1663054931);
+            this._siteSummaryGroupEnabled = ReadInt(row, 1663054958);
+            this._siteSecondGroupEnabled = ReadInt(row, 1663054970);
+            this._siteThirdGroupEnabled = ReadInt(row, 1663054870);
+            this._keywordValueFormat = ReadInt(row, 1663059590);
+            this._keywordColumnOneState = ReadInt(row, 1663059614);
+            this._keywordColumnTwoState = ReadInt(row, 1663059627);
+            this._keywordColumnThreeState = ReadInt(row, 1663059783);
             // This option is always 0 here, so the column-four rank check in
             // btn_KeywordCheck_Click is never started from settings.
-            this._keywordOption5 = 0;
-            this._keywordOption6 = ReadInt(row, 1663059796);
-            this._linkOption1 = ReadInt(row, 1663059820);
-            this._linkOption2 = ReadInt(row, 1663059714);
-            this._linkOption3 = ReadInt(row, 1663059741);
-            this._linkOption4 = ReadInt(row, 1663059755);
-            this._linkOption5 = ReadInt(row, 1663059769);
+            this._keywordColumnFourState = 0;
+            this._keywordColumnFiveState = ReadInt(row, 1663059796);
+            this._linkDetailMode = ReadInt(row, 1663059820);
+            this._linkHeaderMode = ReadInt(row, 1663059714);
+            this._linkScoreMode = ReadInt(row, 1663059741);
+            this._linkCountMode = ReadInt(row, 1663059755);
+            this._linkNoteMode = ReadInt(row, 1663059769);
             // Keys in hasTablePages are the project ids of views already built. Their string form
             // matches the suffix used in the control names.
             foreach (DictionaryEntry entry in this.hasTablePages)
@@ -1929,12 +1929,12 @@ public sealed class MainForm : Form {
     }
 
     /// <summary>
-    /// Runs only when option 9 is 1, with a _delay1 pause between the requests. Thread.Join on the
+    /// Runs only when the left group is on (1), with a _delay1 pause between the requests. Thread.Join on the
     /// current thread simply sleeps for that many milliseconds.
     /// </summary>
     private void SiteWorker3() {
         this._bTask3Running = true;
-        if (this._siteOption9 == 1)
+        if (this._siteLeftGroupEnabled == 1)
         {
             this.FindSitePanel(this.curProjectID).LoadLeftValue1();
             Thread.CurrentThread.Join(this._delay1);
@@ -1951,7 +1951,7 @@ public sealed class MainForm : Form {
 
     private void SiteWorker4() {
         this._bTask4Running = true;
-        if (this._siteOption10 == 1)
+        if (this._siteMidGroupEnabled == 1)
         {
             this.FindSitePanel(this.curProjectID).LoadMidValue1();
             Thread.CurrentThread.Join(this._delay2);
@@ -1968,14 +1968,14 @@ public sealed class MainForm : Form {
 
     private void SiteWorker5() {
         this._bTask5Running = true;
-        // Waits one _delay1 so that check 8 does not fire at the same moment as SiteWorker3's
+        // Waits one _delay1 so that LoadLink does not fire at the same moment as SiteWorker3's
         // first request under the same option.
-        if (this._siteOption9 == 1)
+        if (this._siteLeftGroupEnabled == 1)
         {
             Thread.CurrentThread.Join(this._delay1);
             this.FindSitePanel(this.curProjectID).LoadLink();
         }
-        if (this._siteOption12 == 1)
+        if (this._siteSecondGroupEnabled == 1)
         {
             this.FindSitePanel(this.curProjectID).LoadSecondValue1();
             Thread.CurrentThread.Join(this._delay4);
@@ -1986,7 +1986,7 @@ public sealed class MainForm : Form {
 
     private void SiteWorker6() {
         this._bTask6Running = true;
-        if (this._siteOption11 == 1)
+        if (this._siteSummaryGroupEnabled == 1)
         {
             this.FindSitePanel(this.curProjectID).LoadRating();
             Thread.CurrentThread.Join(this._delay3);
@@ -1999,7 +1999,7 @@ public sealed class MainForm : Form {
 
     private void SiteWorker7() {
         this._bTask7Running = true;
-        if (this._siteOption13 == 1)
+        if (this._siteThirdGroupEnabled == 1)
         {
             this.FindSitePanel(this.curProjectID).LoadThirdValue1();
             Thread.CurrentThread.Join(this._delay5);
@@ -2061,27 +2061,27 @@ public sealed class MainForm : Form {
             return;
         }
         this.ClearKeywordGrid();
-        if (this._keywordOption2 == 1)
+        if (this._keywordColumnOneState == 1)
         {
             this._thread1 = new Thread(new ParameterizedThreadStart(this.CheckRankType10));
             this._thread1.Start(0);
         }
-        if (this._keywordOption3 == 1)
+        if (this._keywordColumnTwoState == 1)
         {
             this._thread3 = new Thread(new ParameterizedThreadStart(this.CheckRankType20));
             this._thread3.Start(0);
         }
-        if (this._keywordOption4 == 1)
+        if (this._keywordColumnThreeState == 1)
         {
             this._thread6 = new Thread(new ParameterizedThreadStart(this.CheckRankType40));
             this._thread6.Start(0);
         }
-        if (this._keywordOption5 == 1)
+        if (this._keywordColumnFourState == 1)
         {
             this._thread5 = new Thread(new ParameterizedThreadStart(this.CheckRankType30));
             this._thread5.Start(0);
         }
-        if (this._keywordOption6 == 1)
+        if (this._keywordColumnFiveState == 1)
         {
             this._thread7 = new Thread(new ParameterizedThreadStart(this.CheckRankType11));
             this._thread7.Start(0);
@@ -2589,24 +2589,24 @@ public sealed class MainForm : Form {
         this.links = this.FindLinkBoard(this.curProjectID).GetLines();
         this.linkCount = this.links.Length;
         this.ClearLinkBoard();
-        if (this._linkOption2 == 1)
+        if (this._linkHeaderMode == 1)
         {
             this._thread1 = new Thread(new ParameterizedThreadStart(this.LinkWorker1));
             this._thread1.Start(0);
         }
-        if (this._linkOption3 == 1)
+        if (this._linkScoreMode == 1)
         {
             this._thread2 = new Thread(new ParameterizedThreadStart(this.LinkWorker2));
             this._thread2.Start(0);
         }
-        if (this._linkOption4 == 1)
+        if (this._linkCountMode == 1)
         {
             this._thread3 = new Thread(new ParameterizedThreadStart(this.LinkWorker3));
             this._thread3.Start(0);
             this._thread4 = new Thread(new ParameterizedThreadStart(this.LinkWorker4));
             this._thread4.Start(0);
         }
-        if (this._linkOption5 == 1)
+        if (this._linkNoteMode == 1)
         {
             this._thread5 = new Thread(new ParameterizedThreadStart(this.LinkWorker5));
             this._thread5.Start(0);
