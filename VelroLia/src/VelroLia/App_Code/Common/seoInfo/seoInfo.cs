@@ -155,7 +155,7 @@ namespace VelroLia.App_Code.Common.seoInfo
         {
             string webUrl = "";
             string webEncoding = "";
-            string fooStr = "";
+            string startStr = "";
             string endStr = "";
 
             int recordMode = 0;
@@ -169,7 +169,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 case "baidu":
                     webUrl = "http://www.baidu.com/s?wd=" + domainStr + "&ie=utf-8";
                     webEncoding = "UTF-8";
-                    fooStr = "<span class=\"g\">  <b>" + domainStr + "</b>/";
+                    startStr = "<span class=\"g\">  <b>" + domainStr + "</b>/";
                     endStr = "</span>";
                     recordMode = 10;
                     break;
@@ -185,7 +185,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 switch (robotStr)
                 {
                     case "baidu":
-                        siteDateStr = function.function.GetSignStr(webContent, fooStr, endStr, false, false).Trim();
+                        siteDateStr = function.function.GetSignStr(webContent, startStr, endStr, false, false).Trim();
                         if (!function.function.IsDate(siteDateStr))
                         {
                             // This placeholder text is stored and compared like a date. Two failed
@@ -270,7 +270,7 @@ namespace VelroLia.App_Code.Common.seoInfo
         {
             string webUrl = "";
             string webEncoding = "";
-            string fooStr = "";
+            string startStr = "";
             string endStr = "";
             int recordMode = 0;
             // -1 is the "no score found" value. It is stored and diffed like a real score, so
@@ -286,7 +286,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 case "360":
                     webUrl = "http://www.so.com/s?ie=utf-8&src=360sou_home&q=site%3A" + domainStr;
                     webEncoding = "UTF-8";
-                    fooStr = "<p class=\"ele-score\"><em>";
+                    startStr = "<p class=\"ele-score\"><em>";
                     endStr = "</em>";
                     recordMode = 40;
                     break;
@@ -299,7 +299,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 switch (robotStr)
                 {
                     case "360":
-                        scoreStr = function.function.RegExpStr(function.function.GetSignStr(webContent, fooStr, endStr, false, false).Trim(), "num");
+                        scoreStr = function.function.RegExpStr(function.function.GetSignStr(webContent, startStr, endStr, false, false).Trim(), "num");
                         if (scoreStr == "")
                         {
                             webNum = -1;
@@ -362,7 +362,7 @@ namespace VelroLia.App_Code.Common.seoInfo
         {
             string webUrl = "";
             string webEncoding = "";
-            string fooStr = "";
+            string startStr = "";
             string endStr = "";
             int recordMode = 0;
 
@@ -371,21 +371,21 @@ namespace VelroLia.App_Code.Common.seoInfo
                 case "alexa":
                     webUrl = "http://www.alexa.com/siteinfo/" + domainStr;
                     webEncoding = "UTF-8";
-                    fooStr = "metricsUrl font-big2 valign\">";
+                    startStr = "metricsUrl font-big2 valign\">";
                     endStr = "</strong>";
                     recordMode = 1;
                     break;
                 case "alexaChina":
                     webEncoding = "UTF-8";
                     webUrl = "http://www.alexa.com/siteinfo/" + domainStr;
-                    fooStr = "<strong class=\"metricsUrl font-big2 valign\">";
+                    startStr = "<strong class=\"metricsUrl font-big2 valign\">";
                     endStr = "</strong>";
                     recordMode = 2;
                     break;
                 case "china":
                     webEncoding = "GB2312";
                     webUrl = "http://www.chinarank.org.cn/overview/Info.do?url=" + domainStr;
-                    fooStr = "当前排名：</span><span class=\"rank_font_y2\">";
+                    startStr = "当前排名：</span><span class=\"rank_font_y2\">";
                     endStr = "</span>";
                     recordMode = 11;
                     break;
@@ -404,7 +404,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                     // Special characters are filtered first so the start marker matches, thousands
                     // separators are removed, and remaining tags are stripped before conversion.
                     // Example: "1,234" becomes 1234.
-                    int webNum = function.function.ToInt(function.function.RegExpStr(function.function.GetSignStr(function.function.FilterSpecSign(webContent), fooStr, endStr, false, false).Replace(",", ""), "html"));
+                    int webNum = function.function.ToInt(function.function.RegExpStr(function.function.GetSignStr(function.function.FilterSpecSign(webContent), startStr, endStr, false, false).Replace(",", ""), "html"));
 
 
                     #region 查询上一次记录
@@ -481,7 +481,7 @@ namespace VelroLia.App_Code.Common.seoInfo
         {
             string webUrl = "";
             string webEncoding = "";
-            string fooStr = "";
+            string startStr = "";
             string endStr = "";
 
             string dataField = "";
@@ -523,7 +523,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 case "baidu":
                     recordMode = 10;
                     webEncoding = "UTF-8";
-                    fooStr = "找到相关结果数";
+                    startStr = "找到相关结果数";
                     endStr = "个";
 
                     // Only the search engine's own modes are mapped here. A mode without a case
@@ -537,7 +537,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                             webUrl = "http://www.baidu.com/s?wd=domain%3A" + domainStr + "&ie=utf-8";
                             // The link query page words its count without the trailing "数", so the
                             // start marker is shortened for mode 2.
-                            fooStr = "找到相关结果";
+                            startStr = "找到相关结果";
                             break;
                         case 10:
                             webUrl = "http://www.baidu.com/s?wd=site%3A" + domainStr + "&lm=1&ie=utf-8";
@@ -553,7 +553,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 case "google":
                     recordMode = 20;
                     webEncoding = "UTF-8";
-                    fooStr = "找到约 ";
+                    startStr = "找到约 ";
                     endStr = " 条结果";
 
                     switch (robotMode)
@@ -576,7 +576,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 case "sogou":
                     recordMode = 30;
                     webEncoding = "UTF-8";
-                    fooStr = "<span id=\"scd_num\">";
+                    startStr = "<span id=\"scd_num\">";
                     endStr = "</span>";
 
                     // Only modes 1 and 2 get a URL for this engine. The key chosen above decides
@@ -601,14 +601,14 @@ namespace VelroLia.App_Code.Common.seoInfo
                     {
                         webUrl = "http://www.so.com/s?ie=utf-8&src=360sou_home&q=domain%3A" + domainStr;
                     }
-                    fooStr = "找到相关结果约";
+                    startStr = "找到相关结果约";
                     endStr = "个";
                     break;
                 case "soso":
                     recordMode = 60;
                     webUrl = "http://www.soso.com/q?pid=s.idx&cid=s.idx&w=" + key + "%3A" + domainStr;
                     webEncoding = "GB2312";
-                    fooStr = "搜索到约";
+                    startStr = "搜索到约";
                     endStr = "项结果";
                     break;
             }
@@ -645,7 +645,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                 {
                     // Separators and the "约" (approximately) marker are stripped so text such as
                     // "约1,230" converts to 1230.
-                    int webNum = function.function.ToInt(function.function.GetSignStr(webContent, fooStr, endStr, false, false).Replace(",", "").Replace("约", "").Trim());
+                    int webNum = function.function.ToInt(function.function.GetSignStr(webContent, startStr, endStr, false, false).Replace(",", "").Replace("约", "").Trim());
 
                     DataLayer.AccDatabase.Database db = new DataLayer.AccDatabase.Database();
 
@@ -727,11 +727,11 @@ namespace VelroLia.App_Code.Common.seoInfo
         {
             string webUrl = "";
             string webEncoding = "";
-            string fooStr = "";
+            string startStr = "";
             string endStr = "";
 
             webEncoding = "UTF-8";
-            fooStr = "找到相关结果数";
+            startStr = "找到相关结果数";
             endStr = "个";
             webUrl = "http://www.baidu.com/s?wd=site%3A" + domainStr + "&ie=utf-8";
 
@@ -780,7 +780,7 @@ namespace VelroLia.App_Code.Common.seoInfo
                     #endregion
 
                     #region 获取收录数
-                    webNum = function.function.ToInt(function.function.GetSignStr(webContent, fooStr, endStr, false, false).Replace(",", "").Replace("约", "").Trim());
+                    webNum = function.function.ToInt(function.function.GetSignStr(webContent, startStr, endStr, false, false).Replace(",", "").Replace("约", "").Trim());
                     #endregion
 
                     #region 获取收录数变化
@@ -849,9 +849,9 @@ namespace VelroLia.App_Code.Common.seoInfo
                     #region 获取快照时间
                     // The date follows the domain in the same green URL line that the rank search
                     // matched.
-                    fooStr = "<span class=\"g\">  " + domainStr + "/ ";
+                    startStr = "<span class=\"g\">  " + domainStr + "/ ";
                     endStr = "</span>";
-                    webDate = function.function.GetSignStr(webContentTmp, fooStr, endStr, false, false).Trim();
+                    webDate = function.function.GetSignStr(webContentTmp, startStr, endStr, false, false).Trim();
                     if (!function.function.IsDate(webDate))
                     {
                         // "无" ("none") is stored in place of a date, and it is compared and diffed
