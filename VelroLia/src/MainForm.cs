@@ -2772,8 +2772,8 @@ public sealed class MainForm : Form {
         int mouseX = MousePosition.X;
         int width = Screen.PrimaryScreen.WorkingArea.Width;
         int left = this.Left;
-        int localhost_top = this.Top;
-        if ((mouseX >= left) && (mouseX <= (this.Width + left)) && (mouseY >= localhost_top) && (mouseY <= (this.Top + this.Height)))
+        int top = this.Top;
+        if ((mouseX >= left) && (mouseX <= (this.Width + left)) && (mouseY >= top) && (mouseY <= (this.Top + this.Height)))
         {
             return;
         }
@@ -2795,7 +2795,7 @@ public sealed class MainForm : Form {
             // 5 px showing.
             this.Left = 5 - this.Width;
         }
-        else if (localhost_top <= 0)
+        else if (top <= 0)
         {
             this.Left = this.Left;
             this.Top = 5 - this.Height;

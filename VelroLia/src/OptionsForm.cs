@@ -568,9 +568,9 @@ public sealed class OptionsForm : System.Windows.Forms.Form
     /// <summary>
     /// Exactly 1 is the only value treated as true.
     /// </summary>
-    public static bool IsFlagSet(int wPlanner)
+    public static bool IsFlagSet(int value)
     {
-        return wPlanner == 1;
+        return value == 1;
     }
 
     /// <summary>
@@ -579,7 +579,7 @@ public sealed class OptionsForm : System.Windows.Forms.Form
     /// </summary>
     private void CheckBox_Click(object sender, EventArgs e)
     {
-        string text = ((CheckBox)sender).Name.ToString();
+        string columnName = ((CheckBox)sender).Name;
         int num = 0;
         if (((CheckBox)sender).Checked)
         {
@@ -590,7 +590,7 @@ public sealed class OptionsForm : System.Windows.Forms.Form
         new OleDbDataAccess().ExecuteSQL(string.Concat(new object[]
         {
             StringResolver.GetString(1663085729),
-            text,
+            columnName,
             StringResolver.GetString(1663050375),
             num
         }));
@@ -605,12 +605,12 @@ public sealed class OptionsForm : System.Windows.Forms.Form
     /// </summary>
     private void TextBox_TextChanged(object sender, EventArgs e)
     {
-        string text = ((TextBox)sender).Name.ToString();
-        string text2 = ((TextBox)sender).Text.ToString();
+        string columnName = ((TextBox)sender).Name;
+        string secondsText = ((TextBox)sender).Text;
         int num = 2;
         try
         {
-            num = int.Parse(text2);
+            num = int.Parse(secondsText);
         }
         catch
         {
@@ -618,7 +618,7 @@ public sealed class OptionsForm : System.Windows.Forms.Form
         new OleDbDataAccess().ExecuteSQL(string.Concat(new object[]
         {
             StringResolver.GetString(1663085729),
-            text,
+            columnName,
             StringResolver.GetString(1663050375),
             num
         }));
