@@ -378,11 +378,11 @@ using System.Text.RegularExpressions;   //for split()
                 // The lookup keys here must match the keys LoadFromDatabase adds; if that call
                 // returned early on a count mismatch, these entries are absent, the indexer
                 // yields null and the cell stays empty.
-                string Kw_RankHistory = HashKeyword_Rank["Gx_Rank" + i]?.ToString();
-                string Kw_Def = HashKeyword_Rank["Yh_Rank" + i]?.ToString();
-                string Kw_Indexed = HashKeyword_Rank["Bd_Rank" + i]?.ToString();
-                string Kw_Pr02 = HashKeyword_Rank["Hx_Rank" + i]?.ToString();
-                string Kw_Visible = HashKeyword_Rank["Ws_Rank" + i]?.ToString();
+                string googleRank = HashKeyword_Rank["Gx_Rank" + i]?.ToString();
+                string baiduRank = HashKeyword_Rank["Yh_Rank" + i]?.ToString();
+                string sogouRank = HashKeyword_Rank["Bd_Rank" + i]?.ToString();
+                string souhuRank = HashKeyword_Rank["Hx_Rank" + i]?.ToString();
+                string yodaoRank = HashKeyword_Rank["Ws_Rank" + i]?.ToString();
 
 /////////////////////////////////////////////////////////////////////////
 
@@ -401,7 +401,7 @@ using System.Text.RegularExpressions;   //for split()
                 // Label names end with the row index; ClearValueLabels, SetLabelText and
                 // UpdateCell look these names up, so renaming breaks them.
                 googleCell.Name = "Lgoogle" + i;
-                googleCell.Text = Status(Kw_RankHistory);
+                googleCell.Text = Status(googleRank);
                 googleCell.BackColor = System.Drawing.Color.Transparent;
                 googleCell.Cursor = Cursors.Hand;
                 googleCell.Click += new EventHandler(Show);
@@ -414,7 +414,7 @@ using System.Text.RegularExpressions;   //for split()
 
                 Label baiduCell = new Label();
                 baiduCell.Name = "Lbaidu" + i;
-                baiduCell.Text = Status(Kw_Def);
+                baiduCell.Text = Status(baiduRank);
                 baiduCell.BackColor = System.Drawing.Color.Transparent;
                 baiduCell.Cursor = Cursors.Hand;
                 baiduCell.Click += new EventHandler(Show);
@@ -425,7 +425,7 @@ using System.Text.RegularExpressions;   //for split()
 
                 Label sogouCell = new Label();
                 sogouCell.Name = "Lsogou" + i;
-                sogouCell.Text = Status(Kw_Indexed);
+                sogouCell.Text = Status(sogouRank);
                 sogouCell.BackColor = System.Drawing.Color.Transparent;
                 sogouCell.Cursor = Cursors.Hand;
                 sogouCell.Click += new EventHandler(Show);
@@ -436,7 +436,7 @@ using System.Text.RegularExpressions;   //for split()
 
                 Label souhuCell = new Label();
                 souhuCell.Name = "Lsouhu" + i;
-                souhuCell.Text = Status(Kw_Pr02);
+                souhuCell.Text = Status(souhuRank);
                 souhuCell.BackColor = System.Drawing.Color.Transparent;
                 souhuCell.Cursor = Cursors.Hand;
                 souhuCell.Click += new EventHandler(Show);
@@ -447,7 +447,7 @@ using System.Text.RegularExpressions;   //for split()
 
                 Label yodaoCell = new Label();
                 yodaoCell.Name = "googleCell" + i;
-                yodaoCell.Text = Status(Kw_Visible);
+                yodaoCell.Text = Status(yodaoRank);
                 yodaoCell.BackColor = System.Drawing.Color.Transparent;
                 yodaoCell.Cursor = Cursors.Hand;
                 yodaoCell.Click += new EventHandler(Show);
@@ -461,17 +461,17 @@ using System.Text.RegularExpressions;   //for split()
 		}
 
 
-		public void SetLabelText(string theLable, int i)
+		public void SetLabelText(string rankKey, int i)
         {
-            Label Lcurrent = (Label)this.Controls.Find(StringResolver.GetString(1663044406) + theLable + StringResolver.GetString(1663044412) + i, true)[0];
+            Label Lcurrent = (Label)this.Controls.Find(StringResolver.GetString(1663044406) + rankKey + StringResolver.GetString(1663044412) + i, true)[0];
             Lcurrent.Text = Lnone;
         }
 
 
-		public void UpdateCell(string LKW, int i, int iRank, int iState)
+		public void UpdateCell(string rankKey, int i, int iRank, int iState)
         {
             string Ltext = StringResolver.GetString(1663053795);
-            Label TLname = (Label)this.Controls.Find(StringResolver.GetString(1663044406) + LKW + StringResolver.GetString(1663044412) + i, true)[0];
+            Label rankCell = (Label)this.Controls.Find(StringResolver.GetString(1663044406) + rankKey + StringResolver.GetString(1663044412) + i, true)[0];
 
             // -2 and -1 are special ranks: -2 gets its own text and -1 keeps the default text;
             // only other values show the number.
@@ -484,12 +484,12 @@ using System.Text.RegularExpressions;   //for split()
                 else                    Ltext = iRank.ToString();
             }
 
-            TLname.Text = Ltext;
-            TLname.ForeColor = StateHolder.RedGreen(iState, StringResolver.GetString(1663044548));
+            rankCell.Text = Ltext;
+            rankCell.ForeColor = StateHolder.RedGreen(iState, StringResolver.GetString(1663044548));
             // Writes back into the same table SaveRowsToDatabase serialises, so the new rank and
             // state persist on the next save.
-            HashKeyword_Rank[LKW + i] = iRank;
-            HashKeyword_Rank[LKW + StringResolver.GetString(1663044553) + i] = iState;
+            HashKeyword_Rank[rankKey + i] = iRank;
+            HashKeyword_Rank[rankKey + StringResolver.GetString(1663044553) + i] = iState;
         }
 
 
@@ -598,23 +598,23 @@ using System.Text.RegularExpressions;   //for split()
         }
 
 
-        public void ApplyLabelStyle(string LKW, int i, Boolean Bold)
+        public void ApplyLabelStyle(string labelName, int state, Boolean bold)
         {
 
             // State 1 shows the header normally; any other state greys it out and strikes it
             // through.
-            if (i == 1)
+            if (state == 1)
             {
-                Label Lcurrent = (Label)this.Controls.Find(LKW, true)[0];
-                if (Bold) {   Lcurrent.Font = new Font("宋体", 9, FontStyle.Bold);      }
+                Label Lcurrent = (Label)this.Controls.Find(labelName, true)[0];
+                if (bold) {   Lcurrent.Font = new Font("宋体", 9, FontStyle.Bold);      }
                 else {    Lcurrent.Font = new Font("宋体", 9);                         }
                 Lcurrent.ForeColor = Color.Black;
                 
             }
             else
             {
-                Label Lcurrent = (Label)this.Controls.Find(LKW, true)[0];
-                if (Bold) {    Lcurrent.Font = new Font("宋体", 9, FontStyle.Bold | FontStyle.Strikeout);    }
+                Label Lcurrent = (Label)this.Controls.Find(labelName, true)[0];
+                if (bold) {    Lcurrent.Font = new Font("宋体", 9, FontStyle.Bold | FontStyle.Strikeout);    }
                 else {    Lcurrent.Font = new Font("宋体", 9, FontStyle.Strikeout);    }
                 Lcurrent.ForeColor = Color.LightGray;
             }
