@@ -167,7 +167,7 @@ public sealed class MainForm : Form {
     private string projectUrl = string.Empty;
     private string projectName = string.Empty;
     private int _maxResults = 50;
-    private Hashtable hasTablePages = new Hashtable();
+    private Hashtable builtProjects = new Hashtable();
 
     public MainForm() => this.InitializeComponent();
 
@@ -653,7 +653,7 @@ public sealed class MainForm : Form {
     /// <summary>
     /// Looks up a per-project control by its generated name: a fixed prefix plus the project id, as
     /// set in AddQueuePanel. Indexing [0] throws if the project has never been shown through
-    /// ShowProject, so callers must only pass ids already present in hasTablePages.
+    /// ShowProject, so callers must only pass ids already present in builtProjects.
     /// </summary>
     private PlayerStatsPanel FindSitePanel(object projectId) {
         return (PlayerStatsPanel)this.Controls.Find(StringResolver.GetString(1663055216) + projectId, true)[0];
@@ -952,9 +952,9 @@ public sealed class MainForm : Form {
             this._linkScoreMode = ReadInt(row, 1663059741);
             this._linkCountMode = ReadInt(row, 1663059755);
             this._linkNoteMode = ReadInt(row, 1663059769);
-            // Keys in hasTablePages are the project ids of views already built. Their string form
+            // Keys in builtProjects are the project ids of views already built. Their string form
             // matches the suffix used in the control names.
-            foreach (DictionaryEntry entry in this.hasTablePages)
+            foreach (DictionaryEntry entry in this.builtProjects)
             {
                 this.ApplySiteOptions(this.FindSitePanel(entry.Key.ToString()));
                 this.ApplyKeywordOptions(this.FindKeywordGrid(entry.Key.ToString()));
@@ -992,7 +992,7 @@ public sealed class MainForm : Form {
 
     /// <summary>
     /// Runs each delete statement with the project id appended, then clears the current selection
-    /// and rebuilds the tree. Controls built earlier for that id stay in hasTablePages.
+    /// and rebuilds the tree. Controls built earlier for that id stay in builtProjects.
     /// </summary>
     private void menu_DeleteProject_Click(object sender, EventArgs e) {
         if (this.curProjectID <= 0)
@@ -1236,17 +1236,17 @@ public sealed class MainForm : Form {
         this.panel_Site.Visible = false;
         this.grid_Keywords.Visible = false;
         this.board_Links.Visible = false;
-        foreach (DictionaryEntry entry in this.hasTablePages)
+        foreach (DictionaryEntry entry in this.builtProjects)
         {
             this.FindSitePanel(entry.Key.ToString()).Visible = false;
             this.FindKeywordGrid(entry.Key.ToString()).Visible = false;
             this.FindLinkBoard(entry.Key.ToString()).Visible = false;
         }
-        // hasTablePages is keyed by the boxed int id. Contains compares by value, so each id gets
+        // builtProjects is keyed by the boxed int id. Contains compares by value, so each id gets
         // only one set of controls.
-        if (!this.hasTablePages.Contains(projectId))
+        if (!this.builtProjects.Contains(projectId))
         {
-            this.hasTablePages.Add(projectId, url);
+            this.builtProjects.Add(projectId, url);
             // The vertical offsets 29 and 33 are where each view sits under the buttons on its tab
             // page.
             this.AddQueuePanel(projectId, url, name, 29, false);
