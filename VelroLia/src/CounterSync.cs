@@ -7,28 +7,28 @@ internal sealed class CounterSync {
     public CounterSync() {
     }
 
-    public static int[] SyncDailyCount(int onlineId, string recordId, string recordType) {
+    public static int[] GetSitePR(int domainId, string domainStr, string robotStr) {
         string query = string.Empty;
         string tag = string.Empty;
         string tableName = string.Empty;
         int onlineType = 0;
-        if (recordType == StringResolver.GetString(1663050724)) {
-            query = StringResolver.GetString(1663050626) + recordId + StringResolver.GetString(1663050679);
+        if (robotStr == StringResolver.GetString(1663050724)) {
+            query = StringResolver.GetString(1663050626) + domainStr + StringResolver.GetString(1663050679);
             tag = StringResolver.GetString(1663052406);
             tableName = StringResolver.GetString(1663052805);
             onlineType = 10;
-        } else if (recordType == StringResolver.GetString(1663050738)) {
-            query = StringResolver.GetString(1663050680) + recordId + StringResolver.GetString(1663049844);
+        } else if (robotStr == StringResolver.GetString(1663050738)) {
+            query = StringResolver.GetString(1663050680) + domainStr + StringResolver.GetString(1663049844);
             tag = StringResolver.GetString(1663052355);
             tableName = StringResolver.GetString(1663052822);
             onlineType = 11;
-        } else if (recordType == StringResolver.GetString(1663053707)) {
-            query = StringResolver.GetString(1663049730) + recordId;
+        } else if (robotStr == StringResolver.GetString(1663053707)) {
+            query = StringResolver.GetString(1663049730) + domainStr;
             tag = StringResolver.GetString(1663052406);
             tableName = StringResolver.GetString(1663052926);
             onlineType = 20;
-        } else if (recordType == StringResolver.GetString(1663053750)) {
-            query = StringResolver.GetString(1663049785) + recordId + StringResolver.GetString(1663049969);
+        } else if (robotStr == StringResolver.GetString(1663053750)) {
+            query = StringResolver.GetString(1663049785) + domainStr + StringResolver.GetString(1663049969);
             tag = StringResolver.GetString(1663052406);
             tableName = StringResolver.GetString(1663049977);
             onlineType = 30;
@@ -40,19 +40,19 @@ internal sealed class CounterSync {
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString());
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         int currentCount;
-        if (recordType == StringResolver.GetString(1663053707)) {
+        if (robotStr == StringResolver.GetString(1663053707)) {
             currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, StringResolver.GetString(1663049897), StringResolver.GetString(1663049917), false, false));
-        } else if (recordType == StringResolver.GetString(1663053750)) {
+        } else if (robotStr == StringResolver.GetString(1663053750)) {
             currentCount = ContextBase.ToInt(ContextBase.RegExpStr(response, StringResolver.GetString(1663052429)));
-        } else if (recordType == StringResolver.GetString(1663050724)) {
+        } else if (robotStr == StringResolver.GetString(1663050724)) {
             currentCount = ContextBase.ToInt(ContextBase.RegExpStr(ContextBase.RegExpStr(response, StringResolver.GetString(1663052459)), StringResolver.GetString(1663052429)));
-        } else if (recordType == StringResolver.GetString(1663050738)) {
+        } else if (robotStr == StringResolver.GetString(1663050738)) {
             currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, StringResolver.GetString(1663050053), StringResolver.GetString(1663050110), false, false));
         } else {
             currentCount = ContextBase.ToInt(response);
         }
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663049984) + onlineType + StringResolver.GetString(1663050180) + onlineId + StringResolver.GetString(1663050204));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663049984) + onlineType + StringResolver.GetString(1663050180) + domainId + StringResolver.GetString(1663050204));
         int storedCount;
         DateTime storedDate;
         if (lastRow == null) {
@@ -65,27 +65,27 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.ExecuteSQL(StringResolver.GetString(1663051373) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + domainId);
+            data.ExecuteSQL(StringResolver.GetString(1663051373) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + domainId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else if (now.Date == storedDate.Date) {
-            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + tableName + StringResolver.GetString(1663051482) + onlineId)[0].ToString());
+            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + tableName + StringResolver.GetString(1663051482) + domainId)[0].ToString());
         } else {
             difference = 0;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + tableName + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + domainId);
         }
         return new int[] { currentCount, difference };
     }
 
-    public static string[] SyncTextCounts(int onlineId, string recordId, string recordType) {
+    public static string[] GetSiteDate(int domainId, string domainStr, string robotStr) {
         string query = string.Empty;
         string tag = string.Empty;
         string startTag = string.Empty;
         string endTag = string.Empty;
         int onlineType = 0;
-        if (recordType == StringResolver.GetString(1663053726)) {
-            query = StringResolver.GetString(1663051395) + recordId + StringResolver.GetString(1663051426);
+        if (robotStr == StringResolver.GetString(1663053726)) {
+            query = StringResolver.GetString(1663051395) + domainStr + StringResolver.GetString(1663051426);
             tag = StringResolver.GetString(1663052355);
-            startTag = StringResolver.GetString(1663051442) + recordId + StringResolver.GetString(1663051592);
+            startTag = StringResolver.GetString(1663051442) + domainStr + StringResolver.GetString(1663051592);
             endTag = StringResolver.GetString(1663051612);
             onlineType = 10;
         }
@@ -97,7 +97,7 @@ internal sealed class CounterSync {
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString());
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         string currentValue;
-        if (recordType == StringResolver.GetString(1663053726)) {
+        if (robotStr == StringResolver.GetString(1663053726)) {
             currentValue = ContextBase.GetSignStr(response, startTag, endTag, false, false).Replace(StringResolver.GetString(1663051630), string.Empty).Trim();
             if (!ContextBase.IsDate(currentValue)) {
                 currentValue = StringResolver.GetString(1663051633);
@@ -108,7 +108,7 @@ internal sealed class CounterSync {
             currentValue = string.Empty;
         }
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663051520) + onlineType + StringResolver.GetString(1663051726) + onlineId + StringResolver.GetString(1663051750));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663051520) + onlineType + StringResolver.GetString(1663051726) + domainId + StringResolver.GetString(1663051750));
         string storedValue;
         DateTime storedDate;
         if (lastRow == null) {
@@ -121,18 +121,18 @@ internal sealed class CounterSync {
         int difference;
         if (currentValue != storedValue) {
             difference = ContextBase.DateDiff(currentValue, storedValue);
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051676) + data.StringStr(currentValue) + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.ExecuteSQL(StringResolver.GetString(1663051696) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050761) + data.StringStr(currentValue) + StringResolver.GetString(1663050768) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + robotStr + StringResolver.GetString(1663051676) + data.StringStr(currentValue) + StringResolver.GetString(1663050168) + robotStr + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + domainId);
+            data.ExecuteSQL(StringResolver.GetString(1663051696) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + domainId + StringResolver.GetString(1663050761) + data.StringStr(currentValue) + StringResolver.GetString(1663050768) + difference + StringResolver.GetString(1663052120));
         } else if (now.Date == storedDate.Date) {
-            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + recordType + StringResolver.GetString(1663050791) + onlineId)[0].ToString());
+            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + robotStr + StringResolver.GetString(1663050791) + domainId)[0].ToString());
         } else {
             difference = 0;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + robotStr + StringResolver.GetString(1663051680) + difference + StringResolver.GetString(1663051345) + domainId);
         }
         return new string[] { currentValue, difference.ToString(), dayDifference.ToString() };
     }
 
-    public static int[] SyncLineCount(int onlineId, string recordId, string recordType) {
+    public static int[] GetSiteScore(int domainId, string domainStr, string robotStr) {
         string query = string.Empty;
         string tag = string.Empty;
         string startTag = string.Empty;
@@ -141,8 +141,8 @@ internal sealed class CounterSync {
         int currentCount = -1;
         int storedCount;
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
-        if (recordType == StringResolver.GetString(1663052997)) {
-            query = StringResolver.GetString(1663050971) + recordId;
+        if (robotStr == StringResolver.GetString(1663052997)) {
+            query = StringResolver.GetString(1663050971) + domainStr;
             tag = StringResolver.GetString(1663052355);
             startTag = StringResolver.GetString(1663050910);
             endTag = StringResolver.GetString(1663050942);
@@ -153,7 +153,7 @@ internal sealed class CounterSync {
             return new int[] { -3, 0 };
         }
         string countText;
-        if (recordType == StringResolver.GetString(1663052997)) {
+        if (robotStr == StringResolver.GetString(1663052997)) {
             countText = ContextBase.RegExpStr(ContextBase.GetSignStr(response, startTag, endTag, false, false).Trim(), StringResolver.GetString(1663052429));
             if (countText == string.Empty) {
                 currentCount = -1;
@@ -164,7 +164,7 @@ internal sealed class CounterSync {
             countText = string.Empty;
         }
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663051074) + onlineType + StringResolver.GetString(1663051011) + onlineId + StringResolver.GetString(1663051035));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663051074) + onlineType + StringResolver.GetString(1663051011) + domainId + StringResolver.GetString(1663051035));
         if (lastRow == null) {
             storedCount = -1;
         } else {
@@ -173,36 +173,36 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051203) + countText + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663051222) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.ExecuteSQL(StringResolver.GetString(1663051237) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + robotStr + StringResolver.GetString(1663051203) + countText + StringResolver.GetString(1663050168) + robotStr + StringResolver.GetString(1663051222) + difference + StringResolver.GetString(1663051345) + domainId);
+            data.ExecuteSQL(StringResolver.GetString(1663051237) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + domainId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else {
             difference = 0;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663051222) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + robotStr + StringResolver.GetString(1663051222) + difference + StringResolver.GetString(1663051345) + domainId);
         }
         return new int[] { currentCount, difference };
     }
 
-    public static int[] SyncIndexCount(int onlineId, string recordId, string recordType) {
+    public static int[] GetSiteRank(int domainId, string domainStr, string robotStr) {
         string query = string.Empty;
         string tag = string.Empty;
         string startTag = string.Empty;
         string endTag = string.Empty;
         int onlineType = 0;
-        if (recordType == StringResolver.GetString(1663051186)) {
-            query = StringResolver.GetString(1663056473) + recordId;
+        if (robotStr == StringResolver.GetString(1663051186)) {
+            query = StringResolver.GetString(1663056473) + domainStr;
             tag = StringResolver.GetString(1663052355);
             startTag = StringResolver.GetString(1663056388);
             endTag = StringResolver.GetString(1663056416);
             onlineType = 1;
-        } else if (recordType == StringResolver.GetString(1663056454)) {
+        } else if (robotStr == StringResolver.GetString(1663056454)) {
             tag = StringResolver.GetString(1663052355);
-            query = StringResolver.GetString(1663056473) + recordId;
+            query = StringResolver.GetString(1663056473) + domainStr;
             startTag = StringResolver.GetString(1663056432);
             endTag = StringResolver.GetString(1663056416);
             onlineType = 2;
-        } else if (recordType == StringResolver.GetString(1663056469)) {
+        } else if (robotStr == StringResolver.GetString(1663056469)) {
             tag = StringResolver.GetString(1663052406);
-            query = StringResolver.GetString(1663056584) + recordId;
+            query = StringResolver.GetString(1663056584) + domainStr;
             startTag = StringResolver.GetString(1663056512);
             endTag = StringResolver.GetString(1663051612);
             onlineType = 11;
@@ -211,14 +211,14 @@ internal sealed class CounterSync {
         if (response == StringResolver.GetString(1663049856)) {
             return new int[] { -3, 0 };
         }
-        if (response.IndexOf(recordId) == -1) {
+        if (response.IndexOf(domainStr) == -1) {
             return new int[] { -3, 0 };
         }
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString());
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         int currentCount = ContextBase.ToInt(ContextBase.RegExpStr(ContextBase.GetSignStr(ContextBase.FilterSpecSign(response), startTag, endTag, false, false).Replace(StringResolver.GetString(1663050458), string.Empty), StringResolver.GetString(1663052459)));
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663056731) + onlineType + StringResolver.GetString(1663056669) + onlineId + StringResolver.GetString(1663056693));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663056731) + onlineType + StringResolver.GetString(1663056669) + domainId + StringResolver.GetString(1663056693));
         int storedCount;
         DateTime storedDate;
         if (lastRow == null) {
@@ -231,13 +231,13 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663056879) + currentCount + StringResolver.GetString(1663050168) + recordType + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.ExecuteSQL(StringResolver.GetString(1663056771) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + robotStr + StringResolver.GetString(1663056879) + currentCount + StringResolver.GetString(1663050168) + robotStr + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + domainId);
+            data.ExecuteSQL(StringResolver.GetString(1663056771) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + domainId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else if (now.Date == storedDate.Date) {
-            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + onlineType + StringResolver.GetString(1663055953) + onlineId)[0].ToString());
+            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + onlineType + StringResolver.GetString(1663055953) + domainId)[0].ToString());
         } else {
             difference = 0;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + robotStr + StringResolver.GetString(1663056883) + difference + StringResolver.GetString(1663051345) + domainId);
         }
         if ((storedCount == 0 || difference == currentCount) && currentCount > 0) {
             difference = -1;
@@ -245,10 +245,10 @@ internal sealed class CounterSync {
         return new int[] { currentCount, difference };
     }
 
-    public static int[] SyncByCategory(int onlineId, string recordId, string recordType, int mode) {
+    public static int[] GetSiteNum(int domainId, string domainStr, string robotStr, int robotMode) {
         string columnPart = string.Empty;
         string tablePart = string.Empty;
-        switch (mode) {
+        switch (robotMode) {
         case 2:
             columnPart = StringResolver.GetString(1663055878);
             tablePart = StringResolver.GetString(1663055883);
@@ -266,7 +266,7 @@ internal sealed class CounterSync {
             tablePart = StringResolver.GetString(1663055920);
             break;
         default:
-            mode = 1;
+            robotMode = 1;
             columnPart = StringResolver.GetString(1663055888);
             tablePart = StringResolver.GetString(1663056068);
             break;
@@ -276,70 +276,70 @@ internal sealed class CounterSync {
         string startTag = string.Empty;
         string endTag = string.Empty;
         int onlineType = 0;
-        if (recordType == StringResolver.GetString(1663053726)) {
+        if (robotStr == StringResolver.GetString(1663053726)) {
             onlineType = 10;
             tag = StringResolver.GetString(1663052355);
             startTag = StringResolver.GetString(1663056074);
             endTag = StringResolver.GetString(1663056101);
-            switch (mode) {
+            switch (robotMode) {
             case 1:
-                query = StringResolver.GetString(1663056108) + recordId + StringResolver.GetString(1663051426);
+                query = StringResolver.GetString(1663056108) + domainStr + StringResolver.GetString(1663051426);
                 break;
             case 2:
-                query = StringResolver.GetString(1663056020) + recordId + StringResolver.GetString(1663051426);
+                query = StringResolver.GetString(1663056020) + domainStr + StringResolver.GetString(1663051426);
                 startTag = StringResolver.GetString(1663056058);
                 break;
             case 10:
-                query = StringResolver.GetString(1663056108) + recordId + StringResolver.GetString(1663056215);
+                query = StringResolver.GetString(1663056108) + domainStr + StringResolver.GetString(1663056215);
                 break;
             case 20:
-                query = StringResolver.GetString(1663056108) + recordId + StringResolver.GetString(1663056226);
+                query = StringResolver.GetString(1663056108) + domainStr + StringResolver.GetString(1663056226);
                 break;
             case 30:
-                query = StringResolver.GetString(1663056108) + recordId + StringResolver.GetString(1663056253);
+                query = StringResolver.GetString(1663056108) + domainStr + StringResolver.GetString(1663056253);
                 break;
             }
-        } else if (recordType == StringResolver.GetString(1663053707)) {
+        } else if (robotStr == StringResolver.GetString(1663053707)) {
             onlineType = 20;
             tag = StringResolver.GetString(1663052355);
             startTag = StringResolver.GetString(1663056151);
             endTag = StringResolver.GetString(1663056152);
-            switch (mode) {
+            switch (robotMode) {
             case 1:
             case 2:
-                query = StringResolver.GetString(1663056169) + columnPart + StringResolver.GetString(1663056359) + recordId;
+                query = StringResolver.GetString(1663056169) + columnPart + StringResolver.GetString(1663056359) + domainStr;
                 break;
             case 10:
-                query = StringResolver.GetString(1663056365) + columnPart + StringResolver.GetString(1663056359) + recordId + StringResolver.GetString(1663056283);
+                query = StringResolver.GetString(1663056365) + columnPart + StringResolver.GetString(1663056359) + domainStr + StringResolver.GetString(1663056283);
                 break;
             case 20:
-                query = StringResolver.GetString(1663056365) + columnPart + StringResolver.GetString(1663056359) + recordId + StringResolver.GetString(1663056299);
+                query = StringResolver.GetString(1663056365) + columnPart + StringResolver.GetString(1663056359) + domainStr + StringResolver.GetString(1663056299);
                 break;
             case 30:
-                query = StringResolver.GetString(1663056365) + columnPart + StringResolver.GetString(1663056359) + recordId + StringResolver.GetString(1663056315);
+                query = StringResolver.GetString(1663056365) + columnPart + StringResolver.GetString(1663056359) + domainStr + StringResolver.GetString(1663056315);
                 break;
             }
-        } else if (recordType == StringResolver.GetString(1663053750)) {
+        } else if (robotStr == StringResolver.GetString(1663053750)) {
             onlineType = 30;
             tag = StringResolver.GetString(1663052355);
             startTag = StringResolver.GetString(1663057483);
             endTag = StringResolver.GetString(1663051612);
-            if (mode == 1 || mode == 2) {
-                query = StringResolver.GetString(1663057505) + columnPart + StringResolver.GetString(1663056359) + recordId;
+            if (robotMode == 1 || robotMode == 2) {
+                query = StringResolver.GetString(1663057505) + columnPart + StringResolver.GetString(1663056359) + domainStr;
             }
-        } else if (recordType == StringResolver.GetString(1663053730)) {
+        } else if (robotStr == StringResolver.GetString(1663053730)) {
             onlineType = 40;
             tag = StringResolver.GetString(1663052355);
-            if (mode == 1) {
-                query = StringResolver.GetString(1663050971) + recordId;
+            if (robotMode == 1) {
+                query = StringResolver.GetString(1663050971) + domainStr;
             } else {
-                query = StringResolver.GetString(1663057419) + recordId;
+                query = StringResolver.GetString(1663057419) + domainStr;
             }
             startTag = StringResolver.GetString(1663057612);
             endTag = StringResolver.GetString(1663056101);
-        } else if (recordType == StringResolver.GetString(1663053754)) {
+        } else if (robotStr == StringResolver.GetString(1663053754)) {
             onlineType = 60;
-            query = StringResolver.GetString(1663057639) + columnPart + StringResolver.GetString(1663056359) + recordId;
+            query = StringResolver.GetString(1663057639) + columnPart + StringResolver.GetString(1663056359) + domainStr;
             tag = StringResolver.GetString(1663052406);
             startTag = StringResolver.GetString(1663057556);
             endTag = StringResolver.GetString(1663057573);
@@ -347,9 +347,9 @@ internal sealed class CounterSync {
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString());
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         string response;
-        if (recordType == StringResolver.GetString(1663053707)) {
+        if (robotStr == StringResolver.GetString(1663053707)) {
             response = ContextBase.GetHtml2(query, StringResolver.GetString(1663052355));
-        } else if (recordType == StringResolver.GetString(1663053750)) {
+        } else if (robotStr == StringResolver.GetString(1663053750)) {
             response = ContextBase.GetHtml2(query, tag);
             if (response.IndexOf(StringResolver.GetString(1663057576)) != -1) {
                 return new int[] { -9, 0 };
@@ -360,12 +360,12 @@ internal sealed class CounterSync {
         if (response == StringResolver.GetString(1663049856)) {
             return new int[] { -3, 0 };
         }
-        if (response.IndexOf(recordId) == -1) {
+        if (response.IndexOf(domainStr) == -1) {
             return new int[] { -3, 0 };
         }
         int currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, startTag, endTag, false, false).Replace(StringResolver.GetString(1663050458), string.Empty).Replace(StringResolver.GetString(1663057739), string.Empty).Trim());
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663057746) + onlineType + StringResolver.GetString(1663057682) + mode + StringResolver.GetString(1663057709) + onlineId + StringResolver.GetString(1663057860));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663057746) + onlineType + StringResolver.GetString(1663057682) + robotMode + StringResolver.GetString(1663057709) + domainId + StringResolver.GetString(1663057860));
         int storedCount;
         DateTime storedDate;
         if (lastRow == null) {
@@ -375,32 +375,32 @@ internal sealed class CounterSync {
             storedCount = Convert.ToInt32(lastRow[StringResolver.GetString(1663057880)].ToString());
             storedDate = Convert.ToDateTime(lastRow[StringResolver.GetString(1663057898)].ToString());
         }
-        if (recordType == StringResolver.GetString(1663053750) && mode == 2 && currentCount == 0 && response.IndexOf(StringResolver.GetString(1663057915)) >= 0) {
+        if (robotStr == StringResolver.GetString(1663053750) && robotMode == 2 && currentCount == 0 && response.IndexOf(StringResolver.GetString(1663057915)) >= 0) {
             currentCount = 1;
         }
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + tablePart + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + recordType + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
-            data.ExecuteSQL(StringResolver.GetString(1663057802) + onlineType + StringResolver.GetString(1663050458) + mode + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + robotStr + tablePart + StringResolver.GetString(1663050375) + currentCount + StringResolver.GetString(1663050168) + robotStr + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + domainId);
+            data.ExecuteSQL(StringResolver.GetString(1663057802) + onlineType + StringResolver.GetString(1663050458) + robotMode + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + domainId + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else if (now.Date == storedDate.Date) {
-            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + recordType + tablePart + StringResolver.GetString(1663051482) + onlineId)[0].ToString());
+            difference = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663051467) + robotStr + tablePart + StringResolver.GetString(1663051482) + domainId)[0].ToString());
         } else {
             difference = 0;
-            data.ExecuteSQL(StringResolver.GetString(1663050151) + recordType + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + onlineId);
+            data.ExecuteSQL(StringResolver.GetString(1663050151) + robotStr + tablePart + StringResolver.GetString(1663051341) + difference + StringResolver.GetString(1663051345) + domainId);
         }
         return new int[] { currentCount, difference };
     }
 
-    public static string[] ReadStatusSummary(int onlineId, string recordId) {
+    public static string[] GetBaiduNumRankDate(int domainId, string domainStr) {
         string tag = StringResolver.GetString(1663052355);
         string startTag = StringResolver.GetString(1663056074);
         string endTag = StringResolver.GetString(1663056101);
-        string query = StringResolver.GetString(1663056108) + recordId + StringResolver.GetString(1663051426);
+        string query = StringResolver.GetString(1663056108) + domainStr + StringResolver.GetString(1663051426);
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString());
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         string response = ContextBase.GetHtml(query, tag);
-        if (response == StringResolver.GetString(1663049856) || response.IndexOf(recordId) == -1) {
+        if (response == StringResolver.GetString(1663049856) || response.IndexOf(domainStr) == -1) {
             return new string[] {
                 StringResolver.GetString(1663054364),
                 StringResolver.GetString(1663050956),
@@ -413,7 +413,7 @@ internal sealed class CounterSync {
         }
         int dayDifference = -1;
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663057003) + onlineId + StringResolver.GetString(1663057089) + data.StringStr(recordId) + StringResolver.GetString(1663057115));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663057003) + domainId + StringResolver.GetString(1663057089) + data.StringStr(domainStr) + StringResolver.GetString(1663057115));
         DateTime storedDate;
         int storedCount;
         int storedPosition;
@@ -439,7 +439,7 @@ internal sealed class CounterSync {
         int position = -8;
         string cleaned = response.Replace(StringResolver.GetString(1663057078), string.Empty).Replace(StringResolver.GetString(1663057084), string.Empty);
         int listStart = cleaned.IndexOf(StringResolver.GetString(1663057217));
-        if (cleaned.IndexOf(recordId) == -1) {
+        if (cleaned.IndexOf(domainStr) == -1) {
             listStart = -1;
         }
         if (listStart != -1) {
@@ -450,7 +450,7 @@ internal sealed class CounterSync {
             string list = cleaned.Substring(listStart, listEnd - listStart);
             string[] items = ContextBase.SplitString(list, StringResolver.GetString(1663057169));
             for (int i = 0; i < items.Length; i++) {
-                if (items[i].IndexOf(StringResolver.GetString(1663057194) + recordId + StringResolver.GetString(1663057345)) > -1) {
+                if (items[i].IndexOf(StringResolver.GetString(1663057194) + domainStr + StringResolver.GetString(1663057345)) > -1) {
                     position = i + 1;
                     break;
                 }
@@ -462,7 +462,7 @@ internal sealed class CounterSync {
         } else {
             positionChange = storedPosition - position;
         }
-        startTag = StringResolver.GetString(1663057194) + recordId + StringResolver.GetString(1663057345);
+        startTag = StringResolver.GetString(1663057194) + domainStr + StringResolver.GetString(1663057345);
         endTag = StringResolver.GetString(1663051612);
         string currentValue = ContextBase.GetSignStr(cleaned, startTag, endTag, false, false).Trim();
         if (!ContextBase.IsDate(currentValue)) {
@@ -474,13 +474,13 @@ internal sealed class CounterSync {
         if (currentValue != storedValue) {
             valueDifference = ContextBase.DateDiff(currentValue, storedValue);
         } else if (now.Date == storedDate.Date) {
-            valueDifference = ContextBase.ToInt(data.GetDataRow(StringResolver.GetString(1663057375) + onlineId + StringResolver.GetString(1663057089) + data.StringStr(recordId) + StringResolver.GetString(1663057115))[0].ToString());
+            valueDifference = ContextBase.ToInt(data.GetDataRow(StringResolver.GetString(1663057375) + domainId + StringResolver.GetString(1663057089) + data.StringStr(domainStr) + StringResolver.GetString(1663057115))[0].ToString());
         } else {
             valueDifference = 0;
         }
         if (storedCount != currentCount || storedPosition != position || storedValue != currentValue) {
-            data.ExecuteSQL(StringResolver.GetString(1663057297) + today + StringResolver.GetString(1663051460) + onlineId
-                + StringResolver.GetString(1663050458) + data.StringStr(recordId)
+            data.ExecuteSQL(StringResolver.GetString(1663057297) + today + StringResolver.GetString(1663051460) + domainId
+                + StringResolver.GetString(1663050458) + data.StringStr(domainStr)
                 + StringResolver.GetString(1663050458) + currentCount
                 + StringResolver.GetString(1663050458) + countChange
                 + StringResolver.GetString(1663050458) + position
@@ -500,7 +500,7 @@ internal sealed class CounterSync {
         };
     }
 
-    public static string BuildLinkList(string content, string excludedKey) {
+    public static string LinkMarkDeal(string content, string domain) {
         string result = string.Empty;
         MatchCollection matches = Regex.Matches(content, StringResolver.GetString(1663054378));
         int count = 0;
@@ -512,7 +512,7 @@ internal sealed class CounterSync {
             if (key.IndexOf('/') != -1) {
                 key = key.Split('/')[0];
             }
-            if (outer.IndexOf(StringResolver.GetString(1663054495)) != -1 && outer.IndexOf(StringResolver.GetString(1663054495) + excludedKey) == -1 && seen.IndexOf(StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112)) == -1) {
+            if (outer.IndexOf(StringResolver.GetString(1663054495)) != -1 && outer.IndexOf(StringResolver.GetString(1663054495) + domain) == -1 && seen.IndexOf(StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112)) == -1) {
                 try {
                     count++;
                     seen = seen + StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112);
@@ -532,7 +532,7 @@ internal sealed class CounterSync {
         return result;
     }
 
-    public static int CountUniqueLinks(string content, string excludedKey) {
+    public static int LinkMarkNum(string content, string domain) {
         MatchCollection matches = Regex.Matches(content, StringResolver.GetString(1663054378));
         int count = 0;
         string seen = string.Empty;
@@ -542,7 +542,7 @@ internal sealed class CounterSync {
             if (key.IndexOf('/') != -1) {
                 key = key.Split('/')[0];
             }
-            if (outer.IndexOf(StringResolver.GetString(1663054495)) != -1 && outer.IndexOf(StringResolver.GetString(1663054495) + excludedKey) == -1 && seen.IndexOf(StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112)) == -1) {
+            if (outer.IndexOf(StringResolver.GetString(1663054495)) != -1 && outer.IndexOf(StringResolver.GetString(1663054495) + domain) == -1 && seen.IndexOf(StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112)) == -1) {
                 count++;
                 seen = seen + StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112);
             }
@@ -550,7 +550,7 @@ internal sealed class CounterSync {
         return count;
     }
 
-    public static string[] ScanMatchingLines(int onlineId, string recordKey, string content, string excludedKey, string groupKey) {
+    public static string[] LinkMarkNumAndInfo(int domainId, string domain, string content, string linkDomain, string linkUrl) {
         if (content.IndexOf(StringResolver.GetString(1663050688)) == -1) {
             return new string[] { StringResolver.GetString(1663050956), StringResolver.GetString(1663050956), StringResolver.GetString(1663054666), string.Empty, string.Empty };
         }
@@ -568,10 +568,10 @@ internal sealed class CounterSync {
             if (key.IndexOf('/') != -1) {
                 key = key.Split('/')[0];
             }
-            if (outer.IndexOf(StringResolver.GetString(1663054495)) != -1 && outer.IndexOf(StringResolver.GetString(1663054495) + excludedKey) == -1 && seen.IndexOf(StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112)) == -1) {
+            if (outer.IndexOf(StringResolver.GetString(1663054495)) != -1 && outer.IndexOf(StringResolver.GetString(1663054495) + linkDomain) == -1 && seen.IndexOf(StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112)) == -1) {
                 count++;
                 seen = seen + StringResolver.GetString(1663052112) + key + StringResolver.GetString(1663052112);
-                if (outer.IndexOf(StringResolver.GetString(1663054495) + recordKey) != -1) {
+                if (outer.IndexOf(StringResolver.GetString(1663054495) + domain) != -1) {
                     string inner = match.Groups[StringResolver.GetString(1663054468)].Value;
                     matchedText = match.Value;
                     if (inner.ToLower().IndexOf(StringResolver.GetString(1663054497)) != -1) {
@@ -584,7 +584,7 @@ internal sealed class CounterSync {
         }
         int storedCount = 0;
         try {
-            storedCount = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663054693) + onlineId + StringResolver.GetString(1663057089) + data.StringStr(excludedKey) + StringResolver.GetString(1663057115))[0].ToString());
+            storedCount = Convert.ToInt32(data.GetDataRow(StringResolver.GetString(1663054693) + domainId + StringResolver.GetString(1663057089) + data.StringStr(linkDomain) + StringResolver.GetString(1663057115))[0].ToString());
         } catch {
         }
         int difference = count - storedCount;
@@ -593,7 +593,7 @@ internal sealed class CounterSync {
         } else if (matchedText.ToLower().Replace(StringResolver.GetString(1663054642), string.Empty).Replace(StringResolver.GetString(1663050527), string.Empty).IndexOf(StringResolver.GetString(1663054650)) != -1) {
             status = StringResolver.GetString(1663054807);
         } else {
-            string details = ContextBase.AutoGetHtml(StringResolver.GetString(1663054495) + excludedKey + StringResolver.GetString(1663054824)).Replace(StringResolver.GetString(1663050495), string.Empty).ToLower();
+            string details = ContextBase.AutoGetHtml(StringResolver.GetString(1663054495) + linkDomain + StringResolver.GetString(1663054824)).Replace(StringResolver.GetString(1663050495), string.Empty).ToLower();
             if (details.IndexOf(StringResolver.GetString(1663054726)) != -1) {
                 bool hasFirstMarker = false;
                 bool hasSecondMarker = false;
@@ -637,9 +637,9 @@ internal sealed class CounterSync {
         }
         if (difference != 0) {
             data.ExecuteSQL(StringResolver.GetString(1663054066) + today + StringResolver.GetString(1663051460) + data.StringStr(value)
-                + StringResolver.GetString(1663050458) + data.StringStr(excludedKey)
-                + StringResolver.GetString(1663050458) + data.StringStr(groupKey)
-                + StringResolver.GetString(1663050458) + onlineId
+                + StringResolver.GetString(1663050458) + data.StringStr(linkDomain)
+                + StringResolver.GetString(1663050458) + data.StringStr(linkUrl)
+                + StringResolver.GetString(1663050458) + domainId
                 + StringResolver.GetString(1663050458) + count
                 + StringResolver.GetString(1663050458) + difference
                 + StringResolver.GetString(1663052120));
@@ -647,20 +647,20 @@ internal sealed class CounterSync {
         return new string[] { count.ToString(), difference.ToString(), value, matchedText, status };
     }
 
-    public static int[] SyncWeekCount(int onlineId, string recordId, string recordType) {
+    public static int[] LinkGetPR(int domainId, string domainStr, string robotStr) {
         string query = string.Empty;
         string tag = string.Empty;
         int onlineType = 0;
-        if (recordType == StringResolver.GetString(1663050724)) {
-            query = StringResolver.GetString(1663050626) + recordId + StringResolver.GetString(1663050679);
+        if (robotStr == StringResolver.GetString(1663050724)) {
+            query = StringResolver.GetString(1663050626) + domainStr + StringResolver.GetString(1663050679);
             tag = StringResolver.GetString(1663052406);
             onlineType = 10;
-        } else if (recordType == StringResolver.GetString(1663050738)) {
-            query = StringResolver.GetString(1663050680) + recordId + StringResolver.GetString(1663049844);
+        } else if (robotStr == StringResolver.GetString(1663050738)) {
+            query = StringResolver.GetString(1663050680) + domainStr + StringResolver.GetString(1663049844);
             tag = StringResolver.GetString(1663052355);
             onlineType = 11;
-        } else if (recordType == StringResolver.GetString(1663053707)) {
-            query = StringResolver.GetString(1663049730) + recordId;
+        } else if (robotStr == StringResolver.GetString(1663053707)) {
+            query = StringResolver.GetString(1663049730) + domainStr;
             tag = StringResolver.GetString(1663052406);
             onlineType = 20;
         }
@@ -671,17 +671,17 @@ internal sealed class CounterSync {
         DateTime now = Convert.ToDateTime(DateTime.Now.ToString());
         string today = DateTime.Now.ToString(StringResolver.GetString(1663049876), DateTimeFormatInfo.InvariantInfo);
         int currentCount;
-        if (recordType == StringResolver.GetString(1663053707)) {
+        if (robotStr == StringResolver.GetString(1663053707)) {
             currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, StringResolver.GetString(1663049897), StringResolver.GetString(1663049917), false, false));
-        } else if (recordType == StringResolver.GetString(1663050724)) {
+        } else if (robotStr == StringResolver.GetString(1663050724)) {
             currentCount = ContextBase.ToInt(ContextBase.RegExpStr(ContextBase.RegExpStr(response, StringResolver.GetString(1663052459)), StringResolver.GetString(1663052429)));
-        } else if (recordType == StringResolver.GetString(1663050738)) {
+        } else if (robotStr == StringResolver.GetString(1663050738)) {
             currentCount = ContextBase.ToInt(ContextBase.GetSignStr(response, StringResolver.GetString(1663050053), StringResolver.GetString(1663050110), false, false));
         } else {
             currentCount = ContextBase.ToInt(response);
         }
         OleDbDataAccess data = new OleDbDataAccess();
-        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663054169) + onlineType + StringResolver.GetString(1663054126) + onlineId + StringResolver.GetString(1663054278) + data.StringStr(recordId) + StringResolver.GetString(1663054288));
+        DataRow lastRow = data.GetDataRow(StringResolver.GetString(1663054169) + onlineType + StringResolver.GetString(1663054126) + domainId + StringResolver.GetString(1663054278) + data.StringStr(domainStr) + StringResolver.GetString(1663054288));
         DateTime storedDate;
         int storedCount;
         int storedDifference;
@@ -697,12 +697,12 @@ internal sealed class CounterSync {
         int difference;
         if (currentCount != storedCount) {
             difference = currentCount - storedCount;
-            data.ExecuteSQL(StringResolver.GetString(1663054233) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + data.StringStr(recordId) + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
+            data.ExecuteSQL(StringResolver.GetString(1663054233) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + domainId + StringResolver.GetString(1663050458) + data.StringStr(domainStr) + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663050458) + difference + StringResolver.GetString(1663052120));
         } else if (now.ToString(StringResolver.GetString(1663055483)) == storedDate.ToString(StringResolver.GetString(1663055483))) {
             difference = storedDifference;
         } else {
             difference = 0;
-            data.ExecuteSQL(StringResolver.GetString(1663054233) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + onlineId + StringResolver.GetString(1663050458) + data.StringStr(recordId) + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663055370));
+            data.ExecuteSQL(StringResolver.GetString(1663054233) + onlineType + StringResolver.GetString(1663051325) + today + StringResolver.GetString(1663051460) + domainId + StringResolver.GetString(1663050458) + data.StringStr(domainStr) + StringResolver.GetString(1663050458) + currentCount + StringResolver.GetString(1663055370));
         }
         return new int[] { currentCount, difference };
     }

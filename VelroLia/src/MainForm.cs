@@ -2568,7 +2568,7 @@ public sealed class MainForm : Form {
             return;
         }
         string page = ContextBase.RegExpStr(ContextBase.AutoGetHtml(StringResolver.GetString(1663054495) + this.projectUrl + StringResolver.GetString(1663049969)), StringResolver.GetString(1663052464));
-        string linkText = CounterSync.BuildLinkList(page, this.projectUrl);
+        string linkText = CounterSync.LinkMarkDeal(page, this.projectUrl);
         this.links = Regex.Split(linkText, StringResolver.GetString(1663054659), RegexOptions.IgnoreCase);
         OleDbDataAccess db = new OleDbDataAccess();
         if (this.links.Length == 0)

@@ -1426,7 +1426,7 @@ public sealed class PlayerStatsPanel : UserControl
         {
             // The returned array is read at index 0 for the value and index 1 for the status, so
             // it must hold at least two elements.
-            int[] counts = CounterSync.SyncDailyCount(this.currentId, this.currentName, StringResolver.GetString(1663050724));
+            int[] counts = CounterSync.GetSitePR(this.currentId, this.currentName, StringResolver.GetString(1663050724));
             this.ShowPrimaryImage(counts[0], counts[1]);
         }
     }
@@ -1435,7 +1435,7 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.secondaryImageEnabled == 1)
         {
-            int[] counts = CounterSync.SyncDailyCount(this.currentId, this.currentName, StringResolver.GetString(1663050738));
+            int[] counts = CounterSync.GetSitePR(this.currentId, this.currentName, StringResolver.GetString(1663050738));
 
             this.ShowSecondaryImage(counts[0], counts[1]);
         }
@@ -1445,7 +1445,7 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.tertiaryImageEnabled == 1)
         {
-            int[] counts = CounterSync.SyncDailyCount(this.currentId, this.currentName, StringResolver.GetString(1663053707));
+            int[] counts = CounterSync.GetSitePR(this.currentId, this.currentName, StringResolver.GetString(1663053707));
 
             this.ShowTertiaryImage(counts[0], counts[1]);
         }
@@ -1455,7 +1455,7 @@ public sealed class PlayerStatsPanel : UserControl
     {
         if (this.quaternaryImageEnabled == 1)
         {
-            int[] counts = CounterSync.SyncDailyCount(this.currentId, this.currentName, StringResolver.GetString(1663053750));
+            int[] counts = CounterSync.GetSitePR(this.currentId, this.currentName, StringResolver.GetString(1663053750));
 
             this.ShowQuaternaryImage(counts[0], counts[1]);
         }
@@ -1468,7 +1468,7 @@ public sealed class PlayerStatsPanel : UserControl
             // The pending text is shown first because the sync call runs on this thread and the
             // label keeps it until the call returns.
             this.ShowPending(StringResolver.GetString(1663043507));
-            int[] counts = CounterSync.SyncIndexCount(this.currentId, this.currentName, StringResolver.GetString(1663051186));
+            int[] counts = CounterSync.GetSiteRank(this.currentId, this.currentName, StringResolver.GetString(1663051186));
             this.ShowTopText(Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1478,7 +1478,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.middleTextEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043480));
-            int[] counts = CounterSync.SyncIndexCount(this.currentId, this.currentName, StringResolver.GetString(1663056454));
+            int[] counts = CounterSync.GetSiteRank(this.currentId, this.currentName, StringResolver.GetString(1663056454));
             this.ShowMiddleText(Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1488,7 +1488,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.bottomTextEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663041868));
-            int[] counts = CounterSync.SyncIndexCount(this.currentId, this.currentName, StringResolver.GetString(1663056469));
+            int[] counts = CounterSync.GetSiteRank(this.currentId, this.currentName, StringResolver.GetString(1663056469));
             this.ShowBottomText(Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1500,7 +1500,7 @@ public sealed class PlayerStatsPanel : UserControl
             this.ShowPending(StringResolver.GetString(1663052910));
             // The array is read as text, status and level. The status and level entries must parse
             // as integers, or Convert throws FormatException.
-            string[] values = CounterSync.SyncTextCounts(this.currentId, this.currentName, StringResolver.GetString(1663053726));
+            string[] values = CounterSync.GetSiteDate(this.currentId, this.currentName, StringResolver.GetString(1663053726));
             this.ShowLinkValue(values[0], Convert.ToInt32(values[1]), Convert.ToInt32(values[2]));
         }
     }
@@ -1513,7 +1513,7 @@ public sealed class PlayerStatsPanel : UserControl
             // The last argument selects the category, and the left rows use 1, 2, 10, 20 and 30.
             // The mid rows repeat the same numbers, so each row must stay paired with its own
             // number.
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053726), 1);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053726), 1);
             this.ShowLeftValue(StringResolver.GetString(1663043429), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1523,7 +1523,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.leftGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043394));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053726), 2);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053726), 2);
             this.ShowLeftValue(StringResolver.GetString(1663043394), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1533,7 +1533,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.leftGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043247));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053726), 10);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053726), 10);
             this.ShowLeftValue(StringResolver.GetString(1663043247), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1543,7 +1543,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.leftGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043213));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053726), 20);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053726), 20);
             this.ShowLeftValue(StringResolver.GetString(1663043213), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1553,7 +1553,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.leftGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043308));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053726), 30);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053726), 30);
             this.ShowLeftValue(StringResolver.GetString(1663043308), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1563,7 +1563,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.midGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043274));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053707), 1);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053707), 1);
             this.ShowMidValue(StringResolver.GetString(1663043274), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1573,7 +1573,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.midGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043113));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053707), 2);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053707), 2);
             this.ShowMidValue(StringResolver.GetString(1663043113), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1583,7 +1583,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.midGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043080));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053707), 10);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053707), 10);
             this.ShowMidValue(StringResolver.GetString(1663043080), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1593,7 +1593,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.midGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043176));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053707), 20);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053707), 20);
             this.ShowMidValue(StringResolver.GetString(1663043176), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1603,7 +1603,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.midGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663043145));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053707), 30);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053707), 30);
             this.ShowMidValue(StringResolver.GetString(1663043145), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1613,7 +1613,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.secondGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663041973));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053750), 1);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053750), 1);
             this.ShowSecondValue(StringResolver.GetString(1663041973), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1623,7 +1623,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.secondGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663041938));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053750), 2);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053750), 2);
             this.ShowSecondValue(StringResolver.GetString(1663041938), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1635,7 +1635,7 @@ public sealed class PlayerStatsPanel : UserControl
             this.ShowPending(StringResolver.GetString(1663042078));
             // Index 0 becomes the rating text, and index 1 becomes the score that picks the
             // colour.
-            int[] counts = CounterSync.SyncLineCount(this.currentId, this.currentName, StringResolver.GetString(1663052997));
+            int[] counts = CounterSync.GetSiteScore(this.currentId, this.currentName, StringResolver.GetString(1663052997));
             this.ShowRating(Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1645,7 +1645,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.summaryGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663042420));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053730), 1);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053730), 1);
             this.ShowSummaryValue(StringResolver.GetString(1663042420), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1655,7 +1655,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.summaryGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663042385));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053730), 2);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053730), 2);
             this.ShowSummaryValue(StringResolver.GetString(1663042385), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1665,7 +1665,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.thirdGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663041996));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053754), 1);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053754), 1);
             this.ShowThirdValue(StringResolver.GetString(1663041996), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }
@@ -1675,7 +1675,7 @@ public sealed class PlayerStatsPanel : UserControl
         if (this.thirdGroupEnabled == 1)
         {
             this.ShowPending(StringResolver.GetString(1663041847));
-            int[] counts = CounterSync.SyncByCategory(this.currentId, this.currentName, StringResolver.GetString(1663053754), 2);
+            int[] counts = CounterSync.GetSiteNum(this.currentId, this.currentName, StringResolver.GetString(1663053754), 2);
             this.ShowThirdValue(StringResolver.GetString(1663041847), Convert.ToInt32(counts[0]), Convert.ToInt32(counts[1]));
         }
     }

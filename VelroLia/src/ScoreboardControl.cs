@@ -368,7 +368,7 @@ public sealed class ScoreboardControl : UserControl
 			SetEmptyLabel( StringResolver.GetString( 1663052894 ), row );
 			SetEmptyLabel( StringResolver.GetString( 1663052910 ), row );
 
-			string[] content = CounterSync.ReadStatusSummary( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text );
+			string[] content = CounterSync.GetBaiduNumRankDate( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text );
 
 			ArrayAll[StringResolver.GetString( 1663053726 ) + row] = content[0];
 			ArrayAll[StringResolver.GetString( 1663043594 ) + row] = content[1];
@@ -386,7 +386,7 @@ public sealed class ScoreboardControl : UserControl
 			SetEmptyLabel( StringResolver.GetString( 1663052926 ), row );
 			// Returns two ints: the shown value and the detail value, both stored so that
 			// SaveRecords persists them.
-			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663053707 ) );
+			int[] content = CounterSync.LinkGetPR( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663053707 ) );
 			ArrayAll[StringResolver.GetString( 1663052926 ) + row] = content[0];
 			ArrayAll[StringResolver.GetString( 1663045292 ) + row] = content[1];
 			ShowScoreRow( row, content[0], content[1] );
@@ -397,7 +397,7 @@ public sealed class ScoreboardControl : UserControl
 		if( CountMode == 1 )
 		{
 			SetEmptyLabel( StringResolver.GetString( 1663052805 ), row );
-			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663050724 ) );
+			int[] content = CounterSync.LinkGetPR( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663050724 ) );
 			ArrayAll[StringResolver.GetString( 1663052805 ) + row] = content[0];
 			ArrayAll[StringResolver.GetString( 1663045311 ) + row] = content[1];
 			ShowCountRow( row, content[0], content[1] );
@@ -409,7 +409,7 @@ public sealed class ScoreboardControl : UserControl
 		if( CountMode == 1 )
 		{
 			SetEmptyLabel( StringResolver.GetString( 1663052822 ), row );
-			int[] content = CounterSync.SyncWeekCount( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663050738 ) );
+			int[] content = CounterSync.LinkGetPR( CurrentId, ( ( Label ) this.Controls.Find( StringResolver.GetString( 1663045330 ) + row, true )[0] ).Text, StringResolver.GetString( 1663050738 ) );
 			ArrayAll[StringResolver.GetString( 1663052822 ) + row] = content[0];
 			ArrayAll[StringResolver.GetString( 1663045452 ) + row] = content[1];
 			ShowMarkRow( row, content[0], content[1] );
@@ -426,7 +426,7 @@ public sealed class ScoreboardControl : UserControl
 			// Fetches a page for the row's url key and converts it with the named encoding before
 			// scanning.
 			string page = ContextBase.RegExpStr( ContextBase.AutoGetHtml( StringResolver.GetString( 1663054495 ) + code + StringResolver.GetString( 1663049969 ) ), StringResolver.GetString( 1663052464 ) );
-			string[] content = CounterSync.ScanMatchingLines( CurrentId, Title, page, code, link );
+			string[] content = CounterSync.LinkMarkNumAndInfo( CurrentId, Title, page, code, link );
 			// The result order differs from the storage order: content[2] goes to the first key,
 			// content[0] to the second and content[1] to the third.
 			ArrayAll[StringResolver.GetString( 1663045467 ) + row] = content[2];
