@@ -446,7 +446,7 @@ using System.Text.RegularExpressions;   //for split()
 
 
                 Label yodaoCell = new Label();
-                yodaoCell.Name = "googleCell" + i;
+                yodaoCell.Name = "Lyodao" + i;
                 yodaoCell.Text = Status(yodaoRank);
                 yodaoCell.BackColor = System.Drawing.Color.Transparent;
                 yodaoCell.Cursor = Cursors.Hand;
