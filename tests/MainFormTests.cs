@@ -41,4 +41,16 @@ public class MainFormTests
             batch.Close();
         }
     }
+
+    // MainForm fills a project's keyword grid from its record, then clears it before every keyword check.
+    [Fact]
+    public void KeywordGridClearsEveryLoadedRow()
+    {
+        string separator = StringResolver.GetString(1663054659);
+        string ranks = "1,0|2,0|3,0|4,0|5,0";
+        RecordGridControl grid = new RecordGridControl();
+        grid.LoadRows("first" + separator + "second", ranks + separator + ranks);
+        grid.ClearValueLabels();
+        Assert.Equal(StringResolver.GetString(1663044120), grid.Controls.Find("Lyodao1", true)[0].Text);
+    }
 }
